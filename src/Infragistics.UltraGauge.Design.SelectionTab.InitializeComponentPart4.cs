@@ -117,7 +117,7 @@ namespace Infragistics.UltraGauge.Design
 			this.ultraExpandableGroupBox15.Controls.Add(this.ultraExpandableGroupBoxPanel16);
 			resources.ApplyResources(this.ultraExpandableGroupBox15, "ultraExpandableGroupBox15");
 			this.ultraExpandableGroupBox15.ExpandedSize = new System.Drawing.Size(353, 138);
-			this.ultraExpandableGroupBox15.HeaderClickAction = Infragistics.Win.Misc.GroupBoxHeaderClickAction.TogglesExpansion;
+			this.ultraExpandableGroupBox15.HeaderClickAction = Infragistics.Win.Misc.GroupBoxHeaderClickAction.ToggleExpansion;
 			this.ultraExpandableGroupBox15.Name = "ultraExpandableGroupBox15";
 			this.ultraExpandableGroupBox15.StyleSetName = "gbPropertyGroup";
 			this.ultraExpandableGroupBox15.TabStop = false;
@@ -172,7 +172,7 @@ namespace Infragistics.UltraGauge.Design
 			this.ultraExpandableGroupBox14.Controls.Add(this.ultraExpandableGroupBoxPanel15);
 			resources.ApplyResources(this.ultraExpandableGroupBox14, "ultraExpandableGroupBox14");
 			this.ultraExpandableGroupBox14.ExpandedSize = new System.Drawing.Size(124, 138);
-			this.ultraExpandableGroupBox14.HeaderClickAction = Infragistics.Win.Misc.GroupBoxHeaderClickAction.TogglesExpansion;
+			this.ultraExpandableGroupBox14.HeaderClickAction = Infragistics.Win.Misc.GroupBoxHeaderClickAction.ToggleExpansion;
 			this.ultraExpandableGroupBox14.Name = "ultraExpandableGroupBox14";
 			this.ultraExpandableGroupBox14.StyleSetName = "gbPropertyGroup";
 			this.ultraExpandableGroupBox14.TabStop = false;
@@ -268,7 +268,7 @@ namespace Infragistics.UltraGauge.Design
 			this.ultraExpandableGroupBox13.Controls.Add(this.ultraExpandableGroupBoxPanel14);
 			resources.ApplyResources(this.ultraExpandableGroupBox13, "ultraExpandableGroupBox13");
 			this.ultraExpandableGroupBox13.ExpandedSize = new System.Drawing.Size(100, 138);
-			this.ultraExpandableGroupBox13.HeaderClickAction = Infragistics.Win.Misc.GroupBoxHeaderClickAction.TogglesExpansion;
+			this.ultraExpandableGroupBox13.HeaderClickAction = Infragistics.Win.Misc.GroupBoxHeaderClickAction.ToggleExpansion;
 			this.ultraExpandableGroupBox13.Name = "ultraExpandableGroupBox13";
 			this.ultraExpandableGroupBox13.StyleSetName = "gbPropertyGroup";
 			this.ultraExpandableGroupBox13.TabStop = false;
@@ -339,7 +339,7 @@ namespace Infragistics.UltraGauge.Design
 			this.ultraExpandableGroupBox17.Controls.Add(this.ultraExpandableGroupBoxPanel18);
 			resources.ApplyResources(this.ultraExpandableGroupBox17, "ultraExpandableGroupBox17");
 			this.ultraExpandableGroupBox17.ExpandedSize = new System.Drawing.Size(218, 138);
-			this.ultraExpandableGroupBox17.HeaderClickAction = Infragistics.Win.Misc.GroupBoxHeaderClickAction.TogglesExpansion;
+			this.ultraExpandableGroupBox17.HeaderClickAction = Infragistics.Win.Misc.GroupBoxHeaderClickAction.ToggleExpansion;
 			this.ultraExpandableGroupBox17.Name = "ultraExpandableGroupBox17";
 			this.ultraExpandableGroupBox17.StyleSetName = "gbPropertyGroup";
 			this.ultraExpandableGroupBox17.TabStop = false;
@@ -419,7 +419,7 @@ namespace Infragistics.UltraGauge.Design
 			this.ultraExpandableGroupBox16.Controls.Add(this.ultraExpandableGroupBoxPanel17);
 			resources.ApplyResources(this.ultraExpandableGroupBox16, "ultraExpandableGroupBox16");
 			this.ultraExpandableGroupBox16.ExpandedSize = new System.Drawing.Size(287, 138);
-			this.ultraExpandableGroupBox16.HeaderClickAction = Infragistics.Win.Misc.GroupBoxHeaderClickAction.TogglesExpansion;
+			this.ultraExpandableGroupBox16.HeaderClickAction = Infragistics.Win.Misc.GroupBoxHeaderClickAction.ToggleExpansion;
 			this.ultraExpandableGroupBox16.Name = "ultraExpandableGroupBox16";
 			this.ultraExpandableGroupBox16.StyleSetName = "gbPropertyGroup";
 			this.ultraExpandableGroupBox16.TabStop = false;
@@ -621,7 +621,7 @@ namespace Infragistics.UltraGauge.Design
 			this.ultraExpandableGroupBox21.Controls.Add(this.ultraExpandableGroupBoxPanel24);
 			resources.ApplyResources(this.ultraExpandableGroupBox21, "ultraExpandableGroupBox21");
 			this.ultraExpandableGroupBox21.ExpandedSize = new System.Drawing.Size(146, 138);
-			this.ultraExpandableGroupBox21.HeaderClickAction = Infragistics.Win.Misc.GroupBoxHeaderClickAction.TogglesExpansion;
+			this.ultraExpandableGroupBox21.HeaderClickAction = Infragistics.Win.Misc.GroupBoxHeaderClickAction.ToggleExpansion;
 			this.ultraExpandableGroupBox21.Name = "ultraExpandableGroupBox21";
 			this.ultraExpandableGroupBox21.StyleSetName = "gbPropertyGroup";
 			this.ultraExpandableGroupBox21.TabStop = false;
