@@ -235,7 +235,7 @@ namespace Infragistics.UltraGauge.Design
 				// bar. With range -10..10, e.Y 25 gives 25 * 0.2 - 10 = -5, which shows as step 5.
 				double x = e.Y * ((double)(this.scrollBar.Maximum - this.scrollBar.Minimum) / (double)this.scrollBar.Height);
 
-				if(this.scrollBar.Minimum < 0)
+				if(this.scrollBar.Minimum != 0)
 				{
 					x += this.scrollBar.Minimum;
 				}

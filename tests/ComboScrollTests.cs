@@ -1,0 +1,99 @@
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.UltraGauge.Design;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinScrollBar;
+using Xunit;
+
+public class ComboScrollTests
+{
+    static ComboScroll Make(double min, double max, double increment, out UltraScrollBar bar)
+    {
+        var combo = new ComboScroll { ScrollBarIncrement = increment, ScrollBarMin = min, ScrollBarMax = max };
+        bar = (UltraScrollBar)typeof(ComboScroll).GetField("scrollBar", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(combo);
+        return combo;
+    }
+
+    static void Raise(Control control, string name, MouseEventArgs e)
+    {
+        control.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+    }
+
+    [Fact]
+    public void ButtonOpensSliderAtTopRightAndSliderSetsNumber()
+    {
+        using (var form = new Form())
+        {
+            var combo = Make(0, 50, 0.5, out var bar);
+            form.Controls.Add(combo);
+            form.Show();
+            combo.Value = 10;
+            int raised = 0;
+            combo.ValueChanged += delegate { raised++; };
+            var button = combo.Controls.OfType<UltraButton>().Single();
+            button.PerformClick();
+            Assert.Equal(80, bar.Value);
+            Assert.Equal(button.PointToScreen(new Point(button.Width, 0)), bar.FindForm().Location);
+            bar.Value = 30;
+            Assert.Equal(35, combo.Value);
+            Assert.Equal(1, raised);
+            bar.FindForm().Close();
+        }
+    }
+
+    [Fact]
+    public void TypingANumberRaisesValueChanged()
+    {
+        var combo = new ComboScroll();
+        int raised = 0;
+        combo.ValueChanged += delegate { raised++; };
+        combo.NumericEditor.Text = "42";
+        Assert.Equal(1, raised);
+        Assert.Equal(42, combo.Value);
+    }
+
+    // The bar counts steps, and its top is the largest step.
+    [Theory]
+    [InlineData(0, 50, 0.5, 0, 100, 50)]
+    [InlineData(0, 25, 10, 0, 2, 20)]
+    [InlineData(-100, 100, 1, -100, 100, 100)]
+    public void RangeIsInStepsWithTheLargestAtTheTop(double min, double max, double increment, int barMin, int barMax, double top)
+    {
+        var combo = Make(min, max, increment, out var bar);
+        Assert.Equal(new[] { barMin, barMax }, new[] { bar.Minimum, bar.Maximum });
+        bar.Value = bar.Minimum + 1;
+        bar.Value = bar.Minimum;
+        Assert.Equal(top, combo.Value);
+        bar.Value = bar.Maximum;
+        Assert.Equal(barMin * increment, combo.Value);
+    }
+
+    [Theory]
+    [InlineData(0)]
+    [InlineData(-2)]
+    public void NonPositiveIncrementIsIgnored(double increment)
+    {
+        var combo = Make(0, 10, 1, out var bar);
+        combo.ScrollBarIncrement = increment;
+        combo.ScrollBarMax = 20;
+        Assert.Equal(new[] { 0, 10 }, new[] { bar.Minimum, bar.Maximum });
+    }
+
+    // Dragging while the first press lasts moves the bar to the pointer; after the mouse-up it does not.
+    [Theory]
+    [InlineData(-10, 10, 1, 25, 5)]
+    [InlineData(1, 10, 0.1, 50, 5.5)]
+    public void DragMovesBarToPointerUntilFirstMouseUp(double min, double max, double increment, int y, double expected)
+    {
+        var combo = Make(min, max, increment, out var bar);
+        combo.NumericEditor.NumericType = NumericType.Double;
+        Raise(bar, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 0, y, 0));
+        Assert.Equal(expected, combo.Value, 6);
+        Raise(bar, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, y, 0));
+        Raise(bar, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 0, 0, 0));
+        Assert.Equal(expected, combo.Value, 6);
+    }
+}
