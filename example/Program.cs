@@ -1,1 +1,23 @@
-class P{static void Main(){}}
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.UltraGauge.Design;
+
+// Hosts the library's editors in one window.
+static class Program
+{
+    [STAThread]
+    static void Main()
+    {
+        Application.EnableVisualStyles();
+        var form = new Form { Text = "UltraGauge design editors", ClientSize = new Size(480, 360) };
+        var parts = new FlowLayoutPanel { Dock = DockStyle.Fill, Padding = new Padding(8) };
+        var value = new Label { AutoSize = true, Text = "Value: 0" };
+        var combo = new ComboScroll { ScrollBarMin = 0, ScrollBarMax = 100, ScrollBarIncrement = 5 };
+        combo.ValueChanged += delegate { value.Text = "Value: " + combo.Value; };
+        parts.Controls.Add(combo);
+        parts.Controls.Add(value);
+        form.Controls.Add(parts);
+        Application.Run(form);
+    }
+}
