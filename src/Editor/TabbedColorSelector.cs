@@ -567,6 +567,9 @@ namespace Infragistics.UltraGauge.Design.Editor
             // Keeps the RGB of the current color and replaces only alpha. For example, a value of
             // 128 on opaque (255, 0, 0) commits ARGB (128, 255, 0, 0). Color.FromArgb throws
             // outside 0..255, which the editor limits keep out.
+            // Syncing the box to the current color's own alpha commits nothing.
+            if (this.OpacityEditor.Value == this.Color.A)
+                return;
             this.OnColorSelectionCommitted(System.Drawing.Color.FromArgb(System.Convert.ToInt32(this.OpacityEditor.Value), this.Color));
         }
 
@@ -1078,7 +1081,7 @@ namespace Infragistics.UltraGauge.Design.Editor
 
         private void btnCustomColorChooser_Click(object sender, System.EventArgs e)
         {
-            this.colorSelector1.ShowColorChooserDialog(true, this.color);
+            this.colorSelector1.ShowColorChooserDialog(true, this.Color);
          }
 
         private void ultraTabControl1_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e)
