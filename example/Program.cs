@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.UltraGauge.Design;
+using Infragistics.UltraGauge.Design.Editor;
 
 // Hosts the library's editors in one window.
 static class Program
@@ -17,6 +18,11 @@ static class Program
         combo.ValueChanged += delegate { value.Text = "Value: " + combo.Value; };
         parts.Controls.Add(combo);
         parts.Controls.Add(value);
+        var colour = new TabbedColorSelectorDropDown { Color = Color.SteelBlue, Size = new Size(60, 22) };
+        var colourName = new Label { AutoSize = true, Text = "Colour: SteelBlue" };
+        colour.ValueChanged += delegate { colourName.Text = "Colour: " + colour.Color.Name; };
+        parts.Controls.Add(colour);
+        parts.Controls.Add(colourName);
         form.Controls.Add(parts);
         Application.Run(form);
     }
