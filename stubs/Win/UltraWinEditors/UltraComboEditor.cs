@@ -9,6 +9,7 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraComboEditor : ComboBox, ISupportInitialize
     {
         private ValueListItemsCollection items;
+        private bool reopening;
 
         public event EventHandler SelectionChanged;
 
@@ -98,15 +99,36 @@ namespace Infragistics.Win.UltraWinEditors
                 this.ValueChanged(this, e);
         }
 
+        /// <summary>
+        /// Mono sizes the open list before it raises DropDown, so when BeforeDropDown changed the items the list is
+        /// opened once more, which sizes it again.
+        /// </summary>
         protected override void OnDropDown(EventArgs e)
         {
+            if (this.reopening)
+                return;
+            int count = base.Items.Count;
             if (this.BeforeDropDown != null)
                 this.BeforeDropDown(this, new CancelEventArgs());
             base.OnDropDown(e);
+            if (base.Items.Count != count)
+                this.BeginInvoke((MethodInvoker)this.Reopen);
+        }
+
+        private void Reopen()
+        {
+            if (!this.DroppedDown)
+                return;
+            this.reopening = true;
+            this.DroppedDown = false;
+            this.DroppedDown = true;
+            this.reopening = false;
         }
 
         protected override void OnDropDownClosed(EventArgs e)
         {
+            if (this.reopening)
+                return;
             base.OnDropDownClosed(e);
             if (this.AfterCloseUp != null)
                 this.AfterCloseUp(this, e);
