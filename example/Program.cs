@@ -3,6 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.UltraGauge.Design;
 using Infragistics.UltraGauge.Design.Editor;
+using Infragistics.UltraGauge.Resources;
+using Infragistics.Win.UltraWinGauge;
 
 // Hosts the library's editors in one window.
 static class Program
@@ -23,6 +25,22 @@ static class Program
         colour.ValueChanged += delegate { colourName.Text = "Colour: " + colour.Color.Name; };
         parts.Controls.Add(colour);
         parts.Controls.Add(colourName);
+        FactoryClass.Gauge = new UltraGauge { Size = new Size(80, 50) };
+        var gauge = new RadialGauge();
+        FactoryClass.Gauge.Gauges.Add(gauge);
+        gauge.Dial.BrushElement = new RadialGradientBrushElement { CenterColor = Color.White, SurroundColor = Color.SteelBlue };
+        // The stand-in gauge control draws no gauge; here it shows the dial's brush.
+        FactoryClass.Gauge.Paint += (s, e) =>
+        {
+            if (gauge.Dial.BrushElement != null)
+                using (var brush = gauge.Dial.BrushElement.GetBrush(FactoryClass.Gauge.ClientRectangle))
+                    if (brush != null)
+                        e.Graphics.FillRectangle(brush, FactoryClass.Gauge.ClientRectangle);
+        };
+        var dialBrush = new BrushEditor();
+        dialBrush.SetBrush(gauge.Dial);
+        parts.Controls.Add(dialBrush);
+        parts.Controls.Add(FactoryClass.Gauge);
         form.Controls.Add(parts);
         Application.Run(form);
     }

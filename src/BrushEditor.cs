@@ -460,6 +460,7 @@ namespace Infragistics.UltraGauge.Design {
                     if (hatchBrushElement != null) {
                         this.hatchBackColor.Color = hatchBrushElement.BackColor;
                         this.hatchForeColor.Color = hatchBrushElement.ForeColor;
+                        this.hatchStyle.SelectedIndex = this.hatchStyle.FindString(hatchBrushElement.HatchStyle.ToString());
                     }
                     else {
                         this.hatchBackColor.Color = this.hatchForeColor.Color = Color.Transparent;
@@ -475,6 +476,7 @@ namespace Infragistics.UltraGauge.Design {
                     if (textureBrushElement != null) {
                         this.textureStartColor.Color = textureBrushElement.StartColor;
                         this.textureEndColor.Color = textureBrushElement.EndColor;
+                        this.textureStyle.SelectedIndex = this.textureStyle.FindString(textureBrushElement.Texture.ToString());
                     }
                     else {
                         this.textureStartColor.Color = this.textureEndColor.Color = Color.Transparent;
