@@ -1,0 +1,80 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+
+using Infragistics.Win.Misc;
+using Infragistics.UltraGauge.Resources;
+
+namespace Infragistics.UltraGauge.Design
+{
+    /// <summary>
+    /// Edits a StrokeElement: its thickness, and its brush through a BrushEditor. BrushType.StrokeBrush
+    /// edits the element's own stroke, BrushType.ShadowStrokeBrush the stroke of the element's Shadow.
+    /// </summary>
+    [ToolboxItem(false)]
+    public class StrokeEditor : UserControl
+    {
+        private readonly ComboScroll thickness;
+        private readonly BrushEditor brushEditor;
+        private StrokeElement stroke;
+        private bool suspendUpdates;
+
+        public StrokeEditor()
+        {
+            this.thickness = new ComboScroll();
+            this.thickness.NumericEditor.MaskInput = "nnn";
+            this.thickness.NumericEditor.MinValue = 0;
+            this.thickness.NumericEditor.MaxValue = 999;
+            this.thickness.ScrollBarMin = 0;
+            this.thickness.ScrollBarMax = 20;
+            this.thickness.ScrollBarIncrement = 1;
+            this.AddRow("Thickness", this.thickness, 0, 100);
+            this.thickness.ValueChanged += new EventHandler(this.thickness_ValueChanged);
+            this.brushEditor = new BrushEditor();
+            this.AddRow("Brush", this.brushEditor, 1, this.brushEditor.Width);
+            this.Size = new Size(261, 119);
+        }
+
+        /// <summary>
+        /// Loads the thickness without writing anything back and binds the brush editor to the same stroke.
+        /// </summary>
+        internal void SetStroke(object element, BrushType brushType)
+        {
+            object owner = brushType == BrushType.ShadowStrokeBrush ? GetProperty(element, "Shadow") : element;
+            this.stroke = (StrokeElement)GetProperty(owner, "StrokeElement");
+            this.suspendUpdates = true;
+            if (this.stroke != null)
+                this.thickness.Value = this.stroke.Thickness;
+            this.suspendUpdates = false;
+            this.brushEditor.SetBrush(element, brushType);
+            this.Enabled = this.stroke != null;
+        }
+
+        private static object GetProperty(object owner, string name)
+        {
+            PropertyInfo pi = owner == null ? null : owner.GetType().GetProperty(name);
+            return pi == null ? null : pi.GetValue(owner, null);
+        }
+
+        private void AddRow(string caption, Control editor, int row, int width)
+        {
+            UltraLabel label = new UltraLabel();
+            label.Text = caption;
+            label.TextAlign = ContentAlignment.MiddleLeft;
+            label.SetBounds(4, 2 + row * 25, 50, 20);
+            editor.SetBounds(58, 2 + row * 25, width, editor.Height);
+            this.Controls.Add(label);
+            this.Controls.Add(editor);
+        }
+
+        private void thickness_ValueChanged(object sender, EventArgs e)
+        {
+            if (this.suspendUpdates || this.stroke == null)
+                return;
+            this.stroke.Thickness = (int)this.thickness.Value;
+            FactoryClass.Gauge.Invalidate();
+        }
+    }
+}
