@@ -59,6 +59,12 @@ namespace Infragistics.Win.Misc
 
         public string StyleSetName { get; set; }
 
+        /// <summary>A box without header text keeps no header: its panel takes the whole box.</summary>
+        public override Rectangle DisplayRectangle
+        {
+            get { return this.Text.Length == 0 ? this.ClientRectangle : base.DisplayRectangle; }
+        }
+
         private int HeaderHeight
         {
             get { return this.Font.Height + 4; }
@@ -86,6 +92,12 @@ namespace Infragistics.Win.Misc
             this.panel = added;
             added.Dock = DockStyle.Fill;
             added.Visible = this.expanded;
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            this.PerformLayout();
         }
 
         protected override void OnMouseDown(MouseEventArgs e)
