@@ -13,7 +13,7 @@ static class Program
     static void Main()
     {
         Application.EnableVisualStyles();
-        var form = new Form { Text = "UltraGauge design editors", ClientSize = new Size(480, 360) };
+        var form = new Form { Text = "UltraGauge design editors", ClientSize = new Size(480, 480) };
         var parts = new FlowLayoutPanel { Dock = DockStyle.Fill, Padding = new Padding(8) };
         var value = new Label { AutoSize = true, Text = "Value: 0" };
         var combo = new ComboScroll { ScrollBarMin = 0, ScrollBarMax = 100, ScrollBarIncrement = 5 };
@@ -29,18 +29,24 @@ static class Program
         var gauge = new RadialGauge();
         FactoryClass.Gauge.Gauges.Add(gauge);
         gauge.Dial.BrushElement = new RadialGradientBrushElement { CenterColor = Color.White, SurroundColor = Color.SteelBlue };
-        // The stand-in gauge control draws no gauge; here it shows the dial's brush.
+        gauge.BrushElement = new BrushElementGroup { BrushElements = { new SolidFillBrushElement(Color.Khaki), new HatchBrushElement { ForeColor = Color.Gray, BackColor = Color.Transparent } } };
+        // The stand-in gauge control draws no gauge; here it shows the gauge's brush and, inside, the dial's.
         FactoryClass.Gauge.Paint += (s, e) =>
         {
-            if (gauge.Dial.BrushElement != null)
-                using (var brush = gauge.Dial.BrushElement.GetBrush(FactoryClass.Gauge.ClientRectangle))
-                    if (brush != null)
-                        e.Graphics.FillRectangle(brush, FactoryClass.Gauge.ClientRectangle);
+            Rectangle all = FactoryClass.Gauge.ClientRectangle, dial = Rectangle.Inflate(all, -10, -10);
+            foreach (var part in new[] { Tuple.Create(gauge.BrushElement, all), Tuple.Create(gauge.Dial.BrushElement, dial) })
+                if (part.Item1 != null)
+                    using (var brush = part.Item1.GetBrush(part.Item2))
+                        if (brush != null)
+                            e.Graphics.FillRectangle(brush, part.Item2);
         };
         var dialBrush = new BrushEditor();
         dialBrush.SetBrush(gauge.Dial);
         parts.Controls.Add(dialBrush);
         parts.Controls.Add(FactoryClass.Gauge);
+        var gaugeBrush = new BrushEditorRepeater();
+        gaugeBrush.SetBrush(gauge);
+        parts.Controls.Add(gaugeBrush);
         form.Controls.Add(parts);
         Application.Run(form);
     }
