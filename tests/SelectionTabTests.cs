@@ -1,0 +1,128 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using Infragistics.UltraGauge.Design;
+using Infragistics.UltraGauge.Resources;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGauge;
+using Infragistics.Win.UltraWinTabControl;
+using Xunit;
+
+public class SelectionTabTests
+{
+    // A SelectionTab opened on the element, as its host does it.
+    internal static SelectionTab Open(object element)
+    {
+        FactoryClass.Gauge = new UltraGauge();
+        var tab = new SelectionTab();
+        tab.SetElement(element);
+        return tab;
+    }
+
+    // One of the panel's designer fields (its editors and tab controls are private).
+    internal static T Field<T>(SelectionTab tab, string name)
+    {
+        return (T)typeof(SelectionTab).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tab);
+    }
+
+    static void Set(SelectionTab tab, string comboScroll, double value)
+    {
+        Field<ComboScroll>(tab, comboScroll).Value = value;
+    }
+
+    [Fact]
+    public void DialTabWritesItsEditorsToTheDial()
+    {
+        var dial = new RadialGauge().Dial;
+        var tab = Open(dial);
+        Field<UltraComboEditor>(tab, "dialShapeCombo").Value = "rectangular";
+        Set(tab, "dialExpansion", 5);
+        Set(tab, "dialCornerSplineTension", 0.5);
+        Set(tab, "dialCornerExtent", 20);
+        Set(tab, "dialInnerExtent", -10);
+        Set(tab, "dialStartAngle", 135);
+        Set(tab, "dialEndAngle", 405);
+        Assert.Equal(DialShape.Rectangular, dial.Shape);
+        Assert.Equal(new double[] { 5, 0.5, 20, -10, 135, 405 },
+            new[] { dial.Expansion, dial.CornerSplineTension, dial.CornerExtent, dial.InnerExtent, dial.StartAngle, dial.EndAngle });
+        Assert.Same(dial, Field<RectangleEditor>(tab, "dialBoundsEditor").Element);
+    }
+
+    [Fact]
+    public void GaugeTabWritesOrientationCornerExtentAndSquare()
+    {
+        var linear = new LinearGauge();
+        var tab = Open(linear);
+        Field<UltraComboEditor>(tab, "gaugeOrientation").Value = "vertical";
+        Set(tab, "gaugeCornerExtent", 12);
+        Assert.Equal(GaugeOrientation.Vertical, linear.Orientation);
+        Assert.Equal(12, linear.CornerExtent);
+
+        var radial = new RadialGauge();
+        tab.SetElement(radial);
+        Field<UltraCheckEditor>(tab, "gaugeSquareCheckBox").Checked = true;
+        Assert.True(radial.Square);
+        Assert.Same(radial, Field<MarginEditor>(tab, "gaugeMarginEditor").Element);
+        Assert.Same(radial, Field<RectangleEditor>(tab, "gaugeBoundsEditor").Element);
+        Assert.Equal(GaugeOrientation.Vertical, linear.Orientation);
+    }
+
+    [Fact]
+    public void DigitalGaugeTabWritesItsEditorsToTheGauge()
+    {
+        var gauge = new DigitalGauge();
+        var tab = Open(gauge);
+        Field<UltraTextEditor>(tab, "digitalText").Text = "88:88";
+        Field<UltraComboEditor>(tab, "digitalMode").Value = "fourteenSegment";
+        Set(tab, "digitalDigitSpacing", 3);
+        Set(tab, "digitalDigits", 6);
+        Set(tab, "digitalExtent", 70);
+        Assert.Equal("88:88", gauge.Text);
+        Assert.Equal(SegmentMode.FourteenSegment, gauge.Mode);
+        Assert.Equal(new double[] { 3, 6, 70 }, new[] { gauge.DigitSpacing, gauge.Digits, gauge.Extent });
+        Assert.Same(gauge, Field<MarginEditor>(tab, "digitalMargin").Element);
+        Assert.Same(gauge, Field<RectangleEditor>(tab, "digitalBounds").Element);
+    }
+
+    [Theory]
+    [InlineData(typeof(LinearGauge), "gaugeLayout appearance effects")]
+    [InlineData(typeof(DigitalGauge), "digitalGaugeLayout appearance digitalGaugeAppearance effects")]
+    [InlineData(typeof(Dial), "dialLayout appearance effects")]
+    [InlineData(typeof(ScaleLabels), "labelsLayout labelsAppearance effects")]
+    [InlineData(typeof(Needle), "needleMarkerLayout anchorLayout appearance effects")]
+    [InlineData(typeof(Annotation), "annotations appearance labelsAppearance effects")]
+    [InlineData(typeof(object), "")]
+    public void ShowsOnlyTheTabsOfTheElementsKind(Type kind, string keys)
+    {
+        var tab = Open(Activator.CreateInstance(kind));
+        var tabs = Field<UltraTabControl>(tab, "ultraTabControl1");
+        Assert.Equal(keys, string.Join(" ", tabs.Tabs.Where(t => t.Visible).Select(t => t.Key)));
+        Assert.Equal(keys.Split(' ')[0], tabs.SelectedTab?.Key ?? "");
+    }
+
+    [Fact]
+    public void OpensOnTheTabTheUserChoseIfTheElementHasIt()
+    {
+        var tab = Open(new Dial());
+        var tabs = Field<UltraTabControl>(tab, "ultraTabControl1");
+        tabs.SelectedTab = tabs.Tabs["appearance"];
+        tab.SetElement(new DigitalGauge());
+        Assert.Equal("appearance", tabs.SelectedTab.Key);
+        tab.SetElement(new ScaleLabels());
+        Assert.Equal("labelsLayout", tabs.SelectedTab.Key);
+        tab.SetElement(new LinearGauge());
+        Assert.Equal("appearance", tabs.SelectedTab.Key);
+    }
+
+    [Fact]
+    public void LoadingWritesNothingBack()
+    {
+        var first = new Dial { Shape = DialShape.Rectangular, Expansion = 1, CornerExtent = 2, InnerExtent = 3, StartAngle = 4, EndAngle = 5 };
+        var second = new Dial { Expansion = 6, CornerExtent = 7, InnerExtent = 8, StartAngle = 9, EndAngle = 10 };
+        var tab = Open(first);
+        tab.SetElement(second);
+        Assert.Equal(DialShape.Elliptical, second.Shape);
+        Assert.Equal(new double[] { 6, 7, 8, 9, 10 }, new[] { second.Expansion, second.CornerExtent, second.InnerExtent, second.StartAngle, second.EndAngle });
+        Assert.Equal(new double[] { 1, 2, 3, 4, 5 }, new[] { first.Expansion, first.CornerExtent, first.InnerExtent, first.StartAngle, first.EndAngle });
+    }
+}
