@@ -24,6 +24,15 @@ static class Program
         gauge.Gauges.Add(linear);
         gauge.Gauges.Add(radial);
         gauge.Gauges.Add(digital);
+        var linearScale = new LinearScale { StartExtent = 10, EndExtent = 90, InnerExtent = 40, OuterExtent = 60 };
+        linearScale.Labels.Add(new ScaleLabels { Extent = 30, Frequency = 2 });
+        linearScale.Tickmarks.Add(new ScaleTickmarks { StartExtent = 40, EndExtent = 60, StartWidth = 1, EndWidth = 1, Frequency = 10 });
+        linear.Scales.Add(linearScale);
+        var radialScale = new RadialScale { InnerExtentStart = 70, InnerExtentEnd = 70, OuterExtent = 80, StartAngle = 135, EndAngle = 405 };
+        radialScale.Axis = new TimeAxis { Start = DateTime.Today, End = DateTime.Today.AddHours(12), Interval = TimeSpan.FromHours(1) };
+        radialScale.Labels.Add(new ScaleLabels { Extent = 55, Orientation = LabelOrientation.Angular, FormatString = "<DATA_VALUE:HH:mm>" });
+        radialScale.Tickmarks.Add(new ScaleTickmarks { StartExtent = 70, EndExtent = 80, StartWidth = 2, EndWidth = 2 });
+        radial.Scales.Add(radialScale);
         // The stand-in gauge control draws no gauge; here it shows the radial gauge's brush and, inside, its dial's.
         gauge.Paint += (s, e) =>
         {
@@ -39,7 +48,8 @@ static class Program
         var panel = new SelectionTab { Dock = DockStyle.Fill };
         var elements = new ListBox { Dock = DockStyle.Fill, FormattingEnabled = true };
         elements.Format += (s, e) => e.Value = e.ListItem.GetType().Name;
-        elements.Items.AddRange(new object[] { linear, radial, radial.Dial, digital });
+        elements.Items.AddRange(new object[] { linear, linearScale, linearScale.Labels[0], linearScale.Tickmarks[0],
+            radial, radial.Dial, radialScale, radialScale.Labels[0], radialScale.Tickmarks[0], digital });
         elements.SelectedIndexChanged += delegate { panel.SetElement(elements.SelectedItem); };
         var left = new Panel { Dock = DockStyle.Left, Width = 160 };
         left.Controls.Add(elements);
