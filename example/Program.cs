@@ -33,6 +33,17 @@ static class Program
         radialScale.Labels.Add(new ScaleLabels { Extent = 55, Orientation = LabelOrientation.Angular, FormatString = "<DATA_VALUE:HH:mm>" });
         radialScale.Tickmarks.Add(new ScaleTickmarks { StartExtent = 70, EndExtent = 80, StartWidth = 2, EndWidth = 2 });
         radial.Scales.Add(radialScale);
+        var linearRange = new LinearRange { StartValue = 70, EndValue = 100, OuterExtent = 60, InnerExtent = 40 };
+        var bar = new BarMarker { Value = 55, Precision = 1, OuterExtent = 55, InnerExtent = 45 };
+        linearScale.Ranges.Add(linearRange);
+        linearScale.Markers.Add(bar);
+        var radialRange = new RadialRange { StartDate = DateTime.Today.AddHours(9), EndDate = DateTime.Today.AddHours(12), OuterExtent = 80, InnerExtentStart = 75, InnerExtentEnd = 65 };
+        var needle = new Needle { ValueDateTime = DateTime.Today.AddHours(4), PrecisionSpan = TimeSpan.FromMinutes(15), EndExtent = 70, StartWidth = 4, EndWidth = 1 };
+        needle.Anchor.Radius = 10;
+        radialScale.Ranges.Add(radialRange);
+        radialScale.Markers.Add(needle);
+        var annotation = new Annotation { FormatString = "<VALUE>", Bounds = new Rectangle(10, 10, 120, 30) };
+        gauge.Annotations.Add(annotation);
         // The stand-in gauge control draws no gauge; here it shows the radial gauge's brush and, inside, its dial's.
         gauge.Paint += (s, e) =>
         {
@@ -48,8 +59,8 @@ static class Program
         var panel = new SelectionTab { Dock = DockStyle.Fill };
         var elements = new ListBox { Dock = DockStyle.Fill, FormattingEnabled = true };
         elements.Format += (s, e) => e.Value = e.ListItem.GetType().Name;
-        elements.Items.AddRange(new object[] { linear, linearScale, linearScale.Labels[0], linearScale.Tickmarks[0],
-            radial, radial.Dial, radialScale, radialScale.Labels[0], radialScale.Tickmarks[0], digital });
+        elements.Items.AddRange(new object[] { linear, linearScale, linearScale.Labels[0], linearScale.Tickmarks[0], linearRange, bar,
+            radial, radial.Dial, radialScale, radialScale.Labels[0], radialScale.Tickmarks[0], radialRange, needle, digital, annotation });
         elements.SelectedIndexChanged += delegate { panel.SetElement(elements.SelectedItem); };
         var left = new Panel { Dock = DockStyle.Left, Width = 160 };
         left.Controls.Add(elements);
