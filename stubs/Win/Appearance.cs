@@ -150,4 +150,38 @@ namespace Infragistics.Win
 
         public int Bottom { get; }
     }
+    /// <summary>
+    /// A control's Appearance slot: keeps the assigned Appearance (a new one for null) applied to its owner and
+    /// re-applies it and repaints on each change.
+    /// </summary>
+    internal sealed class AppearanceSlot
+    {
+        private readonly Control owner;
+        private Appearance value;
+
+        internal AppearanceSlot(Control owner)
+        {
+            this.owner = owner;
+            this.Value = new Appearance();
+        }
+
+        internal Appearance Value
+        {
+            get { return this.value; }
+            set
+            {
+                if (this.value != null)
+                    this.value.Changed -= this.Value_Changed;
+                this.value = value ?? new Appearance();
+                this.value.Changed += this.Value_Changed;
+                this.value.ApplyTo(this.owner);
+            }
+        }
+
+        private void Value_Changed(object sender, EventArgs e)
+        {
+            this.value.ApplyTo(this.owner);
+            this.owner.Invalidate();
+        }
+    }
 }

@@ -7,24 +7,17 @@ namespace Infragistics.Win.Misc
 {
     public class UltraButton : Button
     {
-        private Appearance appearance;
+        private readonly AppearanceSlot appearance;
 
         public UltraButton()
         {
-            this.Appearance = new Appearance();
+            this.appearance = new AppearanceSlot(this);
         }
 
         public Appearance Appearance
         {
-            get { return this.appearance; }
-            set
-            {
-                if (this.appearance != null)
-                    this.appearance.Changed -= this.Appearance_Changed;
-                this.appearance = value ?? new Appearance();
-                this.appearance.Changed += this.Appearance_Changed;
-                this.appearance.ApplyTo(this);
-            }
+            get { return this.appearance.Value; }
+            set { this.appearance.Value = value; }
         }
 
         public Appearance HotTrackAppearance { get; set; }
@@ -46,11 +39,5 @@ namespace Infragistics.Win.Misc
         public DefaultableBoolean UseOsThemes { get; set; }
 
         public string StyleSetName { get; set; }
-
-        private void Appearance_Changed(object sender, EventArgs e)
-        {
-            this.appearance.ApplyTo(this);
-            this.Invalidate();
-        }
     }
 }

@@ -10,24 +10,17 @@ namespace Infragistics.Win.Misc
 
     public class UltraGroupBox : GroupBox, ISupportInitialize
     {
-        private Appearance appearance;
+        private readonly AppearanceSlot appearance;
 
         public UltraGroupBox()
         {
-            this.Appearance = new Appearance();
+            this.appearance = new AppearanceSlot(this);
         }
 
         public Appearance Appearance
         {
-            get { return this.appearance; }
-            set
-            {
-                if (this.appearance != null)
-                    this.appearance.Changed -= this.Appearance_Changed;
-                this.appearance = value ?? new Appearance();
-                this.appearance.Changed += this.Appearance_Changed;
-                this.appearance.ApplyTo(this);
-            }
+            get { return this.appearance.Value; }
+            set { this.appearance.Value = value; }
         }
 
         public GroupBoxBorderStyle BorderStyle { get; set; }
@@ -40,12 +33,6 @@ namespace Infragistics.Win.Misc
 
         void ISupportInitialize.EndInit()
         {
-        }
-
-        private void Appearance_Changed(object sender, EventArgs e)
-        {
-            this.appearance.ApplyTo(this);
-            this.Invalidate();
         }
     }
 }

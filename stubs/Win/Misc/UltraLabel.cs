@@ -6,32 +6,19 @@ namespace Infragistics.Win.Misc
 {
     public class UltraLabel : Label
     {
-        private Appearance appearance;
+        private readonly AppearanceSlot appearance;
 
         public UltraLabel()
         {
-            this.Appearance = new Appearance();
+            this.appearance = new AppearanceSlot(this);
         }
 
         public Appearance Appearance
         {
-            get { return this.appearance; }
-            set
-            {
-                if (this.appearance != null)
-                    this.appearance.Changed -= this.Appearance_Changed;
-                this.appearance = value ?? new Appearance();
-                this.appearance.Changed += this.Appearance_Changed;
-                this.appearance.ApplyTo(this);
-            }
+            get { return this.appearance.Value; }
+            set { this.appearance.Value = value; }
         }
 
         public string StyleSetName { get; set; }
-
-        private void Appearance_Changed(object sender, EventArgs e)
-        {
-            this.appearance.ApplyTo(this);
-            this.Invalidate();
-        }
     }
 }
