@@ -30,10 +30,10 @@ namespace Infragistics.UltraGauge.Design
             this.thickness.ScrollBarMin = 0;
             this.thickness.ScrollBarMax = 20;
             this.thickness.ScrollBarIncrement = 1;
-            this.AddRow("Thickness", this.thickness, 0, 100);
+            this.AddRow("Thickness", this.thickness, 0, 68, 100);
             this.thickness.ValueChanged += new EventHandler(this.thickness_ValueChanged);
             this.brushEditor = new BrushEditor();
-            this.AddRow("Brush", this.brushEditor, 1, this.brushEditor.Width);
+            this.AddRow("Brush", this.brushEditor, 1, 54, this.brushEditor.Width);
             this.Size = new Size(261, 119);
         }
 
@@ -58,13 +58,14 @@ namespace Infragistics.UltraGauge.Design
             return pi == null ? null : pi.GetValue(owner, null);
         }
 
-        private void AddRow(string caption, Control editor, int row, int width)
+        // The brush editor is as wide as the narrowest stroke editor allows, so its caption column is narrower.
+        private void AddRow(string caption, Control editor, int row, int x, int width)
         {
             UltraLabel label = new UltraLabel();
             label.Text = caption;
             label.TextAlign = ContentAlignment.MiddleLeft;
-            label.SetBounds(4, 2 + row * 25, 50, 20);
-            editor.SetBounds(58, 2 + row * 25, width, editor.Height);
+            label.SetBounds(4, 2 + row * 25, x - 6, 20);
+            editor.SetBounds(x, 2 + row * 25, width, editor.Height);
             this.Controls.Add(label);
             this.Controls.Add(editor);
         }
