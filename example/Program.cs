@@ -12,7 +12,7 @@ static class Program
     static void Main()
     {
         Application.EnableVisualStyles();
-        var gauge = new UltraGauge { Dock = DockStyle.Bottom, Height = 60 };
+        var gauge = new UltraGauge();
         FactoryClass.Gauge = gauge;
         var linear = new LinearGauge { CornerExtent = 10 };
         var radial = new RadialGauge { Square = true };
@@ -44,29 +44,16 @@ static class Program
         radialScale.Markers.Add(needle);
         var annotation = new Annotation { FormatString = "<VALUE>", Bounds = new Rectangle(10, 10, 120, 30) };
         gauge.Annotations.Add(annotation);
-        // The stand-in gauge control draws no gauge; here it shows the radial gauge's brush and, inside, its dial's.
-        gauge.Paint += (s, e) =>
-        {
-            Rectangle all = gauge.ClientRectangle, dial = Rectangle.Inflate(all, -10, -10);
-            foreach (var part in new[] { Tuple.Create(radial.BrushElement, all), Tuple.Create(radial.Dial.BrushElement, dial) })
-                if (part.Item1 != null)
-                    using (var brush = part.Item1.GetBrush(part.Item2))
-                        if (brush != null)
-                            e.Graphics.FillRectangle(brush, part.Item2);
-        };
 
         var form = new Form { Text = "UltraGauge design editors", ClientSize = new Size(900, 300) };
         var panel = new SelectionTab { Dock = DockStyle.Fill };
-        var elements = new ListBox { Dock = DockStyle.Fill, FormattingEnabled = true };
+        var elements = new ListBox { Dock = DockStyle.Left, Width = 160, FormattingEnabled = true };
         elements.Format += (s, e) => e.Value = e.ListItem.GetType().Name;
         elements.Items.AddRange(new object[] { linear, linearScale, linearScale.Labels[0], linearScale.Tickmarks[0], linearRange, bar,
             radial, radial.Dial, radialScale, radialScale.Labels[0], radialScale.Tickmarks[0], radialRange, needle, digital, annotation });
         elements.SelectedIndexChanged += delegate { panel.SetElement(elements.SelectedItem); };
-        var left = new Panel { Dock = DockStyle.Left, Width = 160 };
-        left.Controls.Add(elements);
-        left.Controls.Add(gauge);
         form.Controls.Add(panel);
-        form.Controls.Add(left);
+        form.Controls.Add(elements);
         Application.Run(form);
     }
 }

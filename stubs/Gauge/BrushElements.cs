@@ -20,8 +20,6 @@ namespace Infragistics.UltraGauge.Resources
         /// <summary>Where the brush is laid out, relative to the element's bounds; empty means the whole bounds.</summary>
         public Rectangle RelativeBounds { get; set; }
 
-        public Measure RelativeBoundsMeasure { get; set; } = Measure.Percent;
-
         public abstract Brush GetBrush(Rectangle bounds);
 
         public Rectangle GetBrushBounds(Rectangle bounds)
@@ -30,11 +28,9 @@ namespace Infragistics.UltraGauge.Resources
             Rectangle r;
             if (rb.IsEmpty)
                 r = bounds;
-            else if (this.RelativeBoundsMeasure == Measure.Percent)
+            else
                 r = new Rectangle(bounds.X + bounds.Width * rb.X / 100, bounds.Y + bounds.Height * rb.Y / 100,
                     bounds.Width * rb.Width / 100, bounds.Height * rb.Height / 100);
-            else
-                r = new Rectangle(bounds.X + rb.X, bounds.Y + rb.Y, rb.Width, rb.Height);
             return new Rectangle(r.X, r.Y, Math.Max(1, r.Width), Math.Max(1, r.Height));
         }
 

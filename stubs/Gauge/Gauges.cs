@@ -48,26 +48,6 @@ namespace Infragistics.UltraGauge.Resources
             item.Owner = this.owner;
             base.InsertItem(index, item);
         }
-
-        protected override void SetItem(int index, T item)
-        {
-            this[index].Owner = null;
-            item.Owner = this.owner;
-            base.SetItem(index, item);
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            this[index].Owner = null;
-            base.RemoveItem(index);
-        }
-
-        protected override void ClearItems()
-        {
-            foreach (T item in this)
-                item.Owner = null;
-            base.ClearItems();
-        }
     }
 
     public class Margin

@@ -23,11 +23,6 @@ namespace Infragistics.Win
 
         public event EventHandler Changed;
 
-        public Appearance()
-        {
-            this.fontData.Changed += delegate { this.OnChanged(); };
-        }
-
         public Color BackColor { get { return this.backColor; } set { this.backColor = value; this.OnChanged(); } }
 
         public Color ForeColor { get { return this.foreColor; } set { this.foreColor = value; this.OnChanged(); } }
@@ -75,9 +70,6 @@ namespace Infragistics.Win
                 control.ForeColor = this.foreColor;
             if (this.cursor != null)
                 control.Cursor = this.cursor;
-            Font font = this.fontData.CreateFont(control.Font);
-            if (font != null)
-                control.Font = font;
             if (this.imageBackground != null)
             {
                 control.BackgroundImage = this.imageBackground;
@@ -99,37 +91,9 @@ namespace Infragistics.Win
         }
     }
 
-    /// <summary>The font part of an Appearance.</summary>
+    /// <summary>The font part of an Appearance; the designer code only hands it to ApplyResources.</summary>
     public class FontData
     {
-        private DefaultableBoolean bold;
-        private string name;
-        private float sizeInPoints;
-
-        public event EventHandler Changed;
-
-        public DefaultableBoolean Bold { get { return this.bold; } set { this.bold = value; this.OnChanged(); } }
-
-        public string Name { get { return this.name; } set { this.name = value; this.OnChanged(); } }
-
-        public float SizeInPoints { get { return this.sizeInPoints; } set { this.sizeInPoints = value; this.OnChanged(); } }
-
-        private void OnChanged()
-        {
-            if (this.Changed != null)
-                this.Changed(this, EventArgs.Empty);
-        }
-
-        /// <summary>A font from the given one with the settings that are set, or null when none is.</summary>
-        internal Font CreateFont(Font baseFont)
-        {
-            if (this.bold == DefaultableBoolean.Default && string.IsNullOrEmpty(this.name) && this.sizeInPoints <= 0)
-                return null;
-            FontStyle style = this.bold == DefaultableBoolean.Default ? baseFont.Style
-                : (this.bold == DefaultableBoolean.True ? baseFont.Style | FontStyle.Bold : baseFont.Style & ~FontStyle.Bold);
-            return new Font(string.IsNullOrEmpty(this.name) ? baseFont.FontFamily.Name : this.name,
-                this.sizeInPoints > 0 ? this.sizeInPoints : baseFont.SizeInPoints, style);
-        }
     }
 
     public class ImageBackgroundStretchMargins

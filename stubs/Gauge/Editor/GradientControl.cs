@@ -81,7 +81,7 @@ namespace Infragistics.UltraGauge.Resources.Editor
         }
 
         /// <summary>-1 when there are no stops.</summary>
-        public int SelectedIndex
+        private int SelectedIndex
         {
             get { return this.colorStops.Count == 0 ? -1 : Math.Min(this.selectedIndex, this.colorStops.Count - 1); }
             set
@@ -96,7 +96,7 @@ namespace Infragistics.UltraGauge.Resources.Editor
             get { return this.SelectedIndex < 0 ? null : this.colorStops[this.SelectedIndex]; }
         }
 
-        public Color SelectedColor
+        private Color SelectedColor
         {
             get { return this.SelectedStop == null ? Color.Gray : this.SelectedStop.Color; }
             set
@@ -109,7 +109,7 @@ namespace Infragistics.UltraGauge.Resources.Editor
         }
 
         /// <summary>The selected stop's position, 0..1.</summary>
-        public float SelectedPosition
+        private float SelectedPosition
         {
             get { return this.SelectedStop == null ? 0 : this.SelectedStop.Position; }
             set
@@ -121,14 +121,14 @@ namespace Infragistics.UltraGauge.Resources.Editor
             }
         }
 
-        public void AddStop(Color color, float position)
+        private void AddStop(Color color, float position)
         {
             this.colorStops.Add(new ColorStop(color, Math.Max(0, Math.Min(1, position))));
             this.selectedIndex = this.colorStops.Count - 1;
             this.OnEdit();
         }
 
-        public void RemoveSelectedStop()
+        private void RemoveSelectedStop()
         {
             if (this.SelectedStop == null)
                 return;
