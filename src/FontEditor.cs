@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 
 using Infragistics.Win;
-using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 
 namespace Infragistics.UltraGauge.Design
@@ -30,7 +29,7 @@ namespace Infragistics.UltraGauge.Design
             this.family.DropDownStyle = DropDownStyle.DropDownList;
             foreach (FontFamily ff in FontFamily.Families)
                 this.family.Items.Add(new ValueListItem { DataValue = ff.Name });
-            this.AddRow("Font", this.family, 0, 200);
+            Utils.AddRow(this, "Font", this.family, 2, 58, 200);
             this.family.ValueChanged += new EventHandler(this.editors_ValueChanged);
             this.size = new ComboScroll();
             this.size.NumericEditor.NumericType = NumericType.Double;
@@ -41,7 +40,7 @@ namespace Infragistics.UltraGauge.Design
             this.size.ScrollBarMin = 1;
             this.size.ScrollBarMax = 72;
             this.size.ScrollBarIncrement = 1;
-            this.AddRow("Size", this.size, 1, 100);
+            Utils.AddRow(this, "Size", this.size, 27, 58, 100);
             this.size.ValueChanged += new EventHandler(this.editors_ValueChanged);
             this.styles = new UltraCheckEditor[styleFlags.Length];
             for (int i = 0; i < styleFlags.Length; i++)
@@ -83,17 +82,6 @@ namespace Infragistics.UltraGauge.Design
         private PropertyInfo FontProperty
         {
             get { return this.element == null ? null : this.element.GetType().GetProperty("Font"); }
-        }
-
-        private void AddRow(string caption, Control editor, int row, int width)
-        {
-            UltraLabel label = new UltraLabel();
-            label.Text = caption;
-            label.TextAlign = ContentAlignment.MiddleLeft;
-            label.SetBounds(4, 2 + row * 25, 50, 20);
-            editor.SetBounds(58, 2 + row * 25, width, 20);
-            this.Controls.Add(label);
-            this.Controls.Add(editor);
         }
 
         private void editors_ValueChanged(object sender, EventArgs e)

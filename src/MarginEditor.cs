@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 
 using Infragistics.Win;
-using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.UltraGauge.Resources;
 
@@ -36,7 +35,7 @@ namespace Infragistics.UltraGauge.Design
             this.measure.DropDownStyle = DropDownStyle.DropDownList;
             this.measure.Items.Add(new ValueListItem { DataValue = "pixels", DisplayText = "Pixels" });
             this.measure.Items.Add(new ValueListItem { DataValue = "percent", DisplayText = "Percent" });
-            this.AddRow("Measure", this.measure, 4);
+            Utils.AddRow(this, "Measure", this.measure, 2 + 4 * 23, 62, 100);
             this.measure.ValueChanged += new EventHandler(this.editors_ValueChanged);
             this.Size = new Size(167, 119);
         }
@@ -59,7 +58,7 @@ namespace Infragistics.UltraGauge.Design
                     this.top.Value = margin.Top;
                     this.right.Value = margin.Right;
                     this.bottom.Value = margin.Bottom;
-                    this.measure.Value = margin.Measure == Measure.Pixels ? "pixels" : "percent";
+                    this.measure.Value = Utils.ComboValue(margin.Measure);
                 }
                 this.suspendUpdates = false;
                 this.Enabled = margin != null;
@@ -86,20 +85,9 @@ namespace Infragistics.UltraGauge.Design
             side.ScrollBarMin = 0;
             side.ScrollBarMax = 100;
             side.ScrollBarIncrement = 1;
-            this.AddRow(caption, side, row);
+            Utils.AddRow(this, caption, side, 2 + row * 23, 62, 100);
             side.ValueChanged += new EventHandler(this.editors_ValueChanged);
             return side;
-        }
-
-        private void AddRow(string caption, Control editor, int row)
-        {
-            UltraLabel label = new UltraLabel();
-            label.Text = caption;
-            label.TextAlign = ContentAlignment.MiddleLeft;
-            label.SetBounds(4, 2 + row * 23, 54, 20);
-            editor.SetBounds(62, 2 + row * 23, 100, 20);
-            this.Controls.Add(label);
-            this.Controls.Add(editor);
         }
 
         private void editors_ValueChanged(object sender, EventArgs e)
@@ -111,7 +99,7 @@ namespace Infragistics.UltraGauge.Design
             margin.Top = this.top.Value;
             margin.Right = this.right.Value;
             margin.Bottom = this.bottom.Value;
-            margin.Measure = "pixels".Equals(this.measure.Value) ? Measure.Pixels : Measure.Percent;
+            margin.Measure = Utils.ComboEnum<Measure>(this.measure);
             FactoryClass.Gauge.Invalidate();
         }
     }

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 
-using Infragistics.Win.Misc;
-
 namespace Infragistics.UltraGauge.Design
 {
     /// <summary>
@@ -24,10 +22,10 @@ namespace Infragistics.UltraGauge.Design
 
         public RectangleEditor()
         {
-            this.x = this.AddRow("Left", 0, -9999);
-            this.y = this.AddRow("Top", 1, -9999);
-            this.width = this.AddRow("Width", 2, 0);
-            this.height = this.AddRow("Height", 3, 0);
+            this.x = this.AddSide("Left", 0, -9999);
+            this.y = this.AddSide("Top", 1, -9999);
+            this.width = this.AddSide("Width", 2, 0);
+            this.height = this.AddSide("Height", 3, 0);
             this.Size = new Size(167, 119);
         }
 
@@ -61,12 +59,8 @@ namespace Infragistics.UltraGauge.Design
             get { return this.element == null ? null : this.element.GetType().GetProperty("Bounds"); }
         }
 
-        private ComboScroll AddRow(string caption, int row, int minimum)
+        private ComboScroll AddSide(string caption, int row, int minimum)
         {
-            UltraLabel label = new UltraLabel();
-            label.Text = caption;
-            label.TextAlign = ContentAlignment.MiddleLeft;
-            label.SetBounds(4, 2 + row * 23, 54, 20);
             ComboScroll editor = new ComboScroll();
             editor.NumericEditor.MaskInput = minimum < 0 ? "-nnnn" : "nnnn";
             editor.NumericEditor.MinValue = minimum;
@@ -74,9 +68,7 @@ namespace Infragistics.UltraGauge.Design
             editor.ScrollBarMin = 0;
             editor.ScrollBarMax = 500;
             editor.ScrollBarIncrement = 1;
-            editor.SetBounds(62, 2 + row * 23, 100, 20);
-            this.Controls.Add(label);
-            this.Controls.Add(editor);
+            Utils.AddRow(this, caption, editor, 2 + row * 23, 62, 100);
             editor.ValueChanged += new EventHandler(this.editors_ValueChanged);
             return editor;
         }

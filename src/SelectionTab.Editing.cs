@@ -2,7 +2,6 @@ namespace Infragistics.UltraGauge.Design
 {
 	using System;
 	using Infragistics.UltraGauge.Resources;
-	using Infragistics.Win.UltraWinEditors;
 	using Infragistics.Win.UltraWinTabControl;
 
 	public partial class SelectionTab
@@ -78,19 +77,6 @@ namespace Infragistics.UltraGauge.Design
 		/// <summary>The tab last chosen by the user; an element opens on it if it has that tab, else on its first.</summary>
 		string selectedTabKey;
 
-		/// <summary>The DataValue of the combo item for an enum value: its name with a lower-case first letter.</summary>
-		private static string ComboValue(Enum value)
-		{
-			string name = value.ToString();
-			return char.ToLowerInvariant(name[0]) + name.Substring(1);
-		}
-
-		/// <summary>The enum value of the combo's selected item.</summary>
-		private static T ComboEnum<T>(UltraComboEditor combo)
-		{
-			return (T)Enum.Parse(typeof(T), (string)combo.Value, true);
-		}
-
 		#endregion // SetElement
 
 		#region Panel events
@@ -129,7 +115,7 @@ namespace Infragistics.UltraGauge.Design
 			this.gaugeLayoutMiscGroupBox.Visible = radial != null;
 			if (linear != null)
 			{
-				this.gaugeOrientation.Value = ComboValue(linear.Orientation);
+				this.gaugeOrientation.Value = Utils.ComboValue(linear.Orientation);
 				this.gaugeCornerExtent.Value = linear.CornerExtent;
 			}
 			else
@@ -146,7 +132,7 @@ namespace Infragistics.UltraGauge.Design
 			RadialGauge radial = this.Element as RadialGauge;
 			if (linear != null)
 			{
-				linear.Orientation = ComboEnum<GaugeOrientation>(this.gaugeOrientation);
+				linear.Orientation = Utils.ComboEnum<GaugeOrientation>(this.gaugeOrientation);
 				linear.CornerExtent = this.gaugeCornerExtent.Value;
 			}
 			if (radial != null)
@@ -164,7 +150,7 @@ namespace Infragistics.UltraGauge.Design
 			if (gauge == null)
 				return;
 			this.digitalText.Text = gauge.Text;
-			this.digitalMode.Value = ComboValue(gauge.Mode);
+			this.digitalMode.Value = Utils.ComboValue(gauge.Mode);
 			this.digitalDigitSpacing.Value = gauge.DigitSpacing;
 			this.digitalDigits.Value = gauge.Digits;
 			this.digitalExtent.Value = gauge.Extent;
@@ -178,7 +164,7 @@ namespace Infragistics.UltraGauge.Design
 			if (this.SuspendUpdates || gauge == null)
 				return;
 			gauge.Text = this.digitalText.Text;
-			gauge.Mode = ComboEnum<SegmentMode>(this.digitalMode);
+			gauge.Mode = Utils.ComboEnum<SegmentMode>(this.digitalMode);
 			gauge.DigitSpacing = this.digitalDigitSpacing.Value;
 			gauge.Digits = (int)this.digitalDigits.Value;
 			gauge.Extent = this.digitalExtent.Value;
@@ -194,7 +180,7 @@ namespace Infragistics.UltraGauge.Design
 			Dial dial = this.Element as Dial;
 			if (dial == null)
 				return;
-			this.dialShapeCombo.Value = ComboValue(dial.Shape);
+			this.dialShapeCombo.Value = Utils.ComboValue(dial.Shape);
 			this.dialExpansion.Value = dial.Expansion;
 			this.dialCornerSplineTension.Value = dial.CornerSplineTension;
 			this.dialCornerExtent.Value = dial.CornerExtent;
@@ -209,7 +195,7 @@ namespace Infragistics.UltraGauge.Design
 			Dial dial = this.Element as Dial;
 			if (this.SuspendUpdates || dial == null)
 				return;
-			dial.Shape = ComboEnum<DialShape>(this.dialShapeCombo);
+			dial.Shape = Utils.ComboEnum<DialShape>(this.dialShapeCombo);
 			dial.Expansion = this.dialExpansion.Value;
 			dial.CornerSplineTension = this.dialCornerSplineTension.Value;
 			dial.CornerExtent = this.dialCornerExtent.Value;

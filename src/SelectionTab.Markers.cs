@@ -114,7 +114,7 @@ namespace Infragistics.UltraGauge.Design
 				this.needleValue.Value = needle.Value;
 				this.needlePrecision.Value = needle.Precision;
 			}
-			this.needleMeasure.Value = ComboValue(needle.Measure);
+			this.needleMeasure.Value = Utils.ComboValue(needle.Measure);
 			this.needleStartExtent.Value = needle.StartExtent;
 			this.needleMidExtent.Value = needle.MidExtent;
 			this.needleEndExtent.Value = needle.EndExtent;
@@ -125,7 +125,7 @@ namespace Infragistics.UltraGauge.Design
 			NeedleAnchor anchor = needle.Anchor;
 			this.anchorExtent.Value = anchor.Extent;
 			this.anchorRadius.Value = anchor.Radius;
-			this.anchorRadiusMeasure.Value = ComboValue(anchor.RadiusMeasure);
+			this.anchorRadiusMeasure.Value = Utils.ComboValue(anchor.RadiusMeasure);
 			this.anchorSpokeDepth.Value = anchor.SpokeDepth;
 			this.anchorSpokeSweep.Value = anchor.SpokeSweep;
 		}
@@ -145,7 +145,7 @@ namespace Infragistics.UltraGauge.Design
 				needle.Value = this.needleValue.Value;
 				needle.Precision = this.needlePrecision.Value;
 			}
-			needle.Measure = ComboEnum<Measure>(this.needleMeasure);
+			needle.Measure = Utils.ComboEnum<Measure>(this.needleMeasure);
 			needle.StartExtent = this.needleStartExtent.Value;
 			needle.MidExtent = this.needleMidExtent.Value;
 			needle.EndExtent = this.needleEndExtent.Value;
@@ -163,7 +163,7 @@ namespace Infragistics.UltraGauge.Design
 			NeedleAnchor anchor = needle.Anchor;
 			anchor.Extent = this.anchorExtent.Value;
 			anchor.Radius = this.anchorRadius.Value;
-			anchor.RadiusMeasure = ComboEnum<Measure>(this.anchorRadiusMeasure);
+			anchor.RadiusMeasure = Utils.ComboEnum<Measure>(this.anchorRadiusMeasure);
 			anchor.SpokeDepth = this.anchorSpokeDepth.Value;
 			anchor.SpokeSweep = this.anchorSpokeSweep.Value;
 			FactoryClass.Gauge.Invalidate();

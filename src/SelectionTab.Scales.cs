@@ -154,7 +154,7 @@ namespace Infragistics.UltraGauge.Design
 			this.labelFormatString.Text = labels.FormatString;
 			this.labelSpanMax.Value = labels.SpanMaximum;
 			this.labelFrequency.Value = labels.Frequency;
-			this.labelOrientation.Value = ComboValue(labels.Orientation);
+			this.labelOrientation.Value = Utils.ComboValue(labels.Orientation);
 			this.labelExtent.Value = labels.Extent;
 			this.labelPreTerminal.Value = labels.PreTerminal;
 			this.labelPostInitial.Value = labels.PostInitial;
@@ -169,7 +169,7 @@ namespace Infragistics.UltraGauge.Design
 			labels.FormatString = this.labelFormatString.Text;
 			labels.SpanMaximum = this.labelSpanMax.Value;
 			labels.Frequency = this.labelFrequency.Value;
-			labels.Orientation = ComboEnum<LabelOrientation>(this.labelOrientation);
+			labels.Orientation = Utils.ComboEnum<LabelOrientation>(this.labelOrientation);
 			labels.Extent = this.labelExtent.Value;
 			labels.PreTerminal = this.labelPreTerminal.Value;
 			labels.PostInitial = this.labelPostInitial.Value;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 
-using Infragistics.Win.Misc;
 using Infragistics.UltraGauge.Resources;
 
 namespace Infragistics.UltraGauge.Design
@@ -30,10 +29,11 @@ namespace Infragistics.UltraGauge.Design
             this.thickness.ScrollBarMin = 0;
             this.thickness.ScrollBarMax = 20;
             this.thickness.ScrollBarIncrement = 1;
-            this.AddRow("Thickness", this.thickness, 0, 68, 100);
+            Utils.AddRow(this, "Thickness", this.thickness, 2, 68, 100);
             this.thickness.ValueChanged += new EventHandler(this.thickness_ValueChanged);
             this.brushEditor = new BrushEditor();
-            this.AddRow("Brush", this.brushEditor, 1, 54, this.brushEditor.Width);
+            // The brush editor is as wide as the narrowest stroke editor allows, so its caption column is narrower.
+            Utils.AddRow(this, "Brush", this.brushEditor, 27, 54, this.brushEditor.Width);
             this.Size = new Size(261, 119);
         }
 
@@ -56,18 +56,6 @@ namespace Infragistics.UltraGauge.Design
         {
             PropertyInfo pi = owner == null ? null : owner.GetType().GetProperty(name);
             return pi == null ? null : pi.GetValue(owner, null);
-        }
-
-        // The brush editor is as wide as the narrowest stroke editor allows, so its caption column is narrower.
-        private void AddRow(string caption, Control editor, int row, int x, int width)
-        {
-            UltraLabel label = new UltraLabel();
-            label.Text = caption;
-            label.TextAlign = ContentAlignment.MiddleLeft;
-            label.SetBounds(4, 2 + row * 25, x - 6, 20);
-            editor.SetBounds(x, 2 + row * 25, width, editor.Height);
-            this.Controls.Add(label);
-            this.Controls.Add(editor);
         }
 
         private void thickness_ValueChanged(object sender, EventArgs e)

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
+using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 
 namespace Infragistics.UltraGauge.Design {
@@ -33,27 +34,47 @@ namespace Infragistics.UltraGauge.Design {
         }
 
         /// <summary>
+        /// Adds a caption at the parent's left and the editor beside it at x, both at top. The
+        /// caption fills the room up to 4 pixels short of the editor; the editor keeps its height.
+        /// </summary>
+        internal static void AddRow(Control parent, string caption, Control editor, int top, int x, int width) {
+            UltraLabel label = new UltraLabel();
+            label.Text = caption;
+            label.TextAlign = ContentAlignment.MiddleLeft;
+            label.SetBounds(4, top, x - 8, 20);
+            editor.SetBounds(x, top, width, editor.Height);
+            parent.Controls.Add(label);
+            parent.Controls.Add(editor);
+        }
+
+        /// <summary>
         /// Adds a captioned number box per caption to the popup parent, one row each, and sizes
         /// the parent to fit.
         /// </summary>
         internal static NumericUpDown[] AddNumberRows(Control parent, string[] captions, decimal minimum, decimal maximum, int decimalPlaces, EventHandler valueChanged) {
             NumericUpDown[] editors = new NumericUpDown[captions.Length];
             for (int i = 0; i < captions.Length; i++) {
-                Label label = new Label();
-                label.Text = captions[i];
-                label.SetBounds(4, 7 + 26 * i, 50, 18);
                 editors[i] = new NumericUpDown();
-                editors[i].SetBounds(58, 4 + 26 * i, 70, 20);
                 editors[i].Minimum = minimum;
                 editors[i].Maximum = maximum;
                 editors[i].DecimalPlaces = decimalPlaces;
                 editors[i].Increment = decimalPlaces == 0 ? 1m : 0.05m;
                 editors[i].ValueChanged += valueChanged;
-                parent.Controls.Add(label);
-                parent.Controls.Add(editors[i]);
+                AddRow(parent, captions[i], editors[i], 4 + 26 * i, 58, 70);
             }
             parent.Size = new Size(134, 8 + 26 * captions.Length);
             return editors;
+        }
+
+        /// <summary>The DataValue of the combo item for an enum value: its name with a lower-case first letter.</summary>
+        internal static string ComboValue(Enum value) {
+            string name = value.ToString();
+            return char.ToLowerInvariant(name[0]) + name.Substring(1);
+        }
+
+        /// <summary>The enum value of the combo's selected item.</summary>
+        internal static T ComboEnum<T>(UltraComboEditor combo) {
+            return (T)Enum.Parse(typeof(T), (string)combo.Value, true);
         }
     }
 }
