@@ -81,7 +81,7 @@ namespace Infragistics.UltraGauge.Design
 
         private PropertyInfo FontProperty
         {
-            get { return this.element == null ? null : this.element.GetType().GetProperty("Font"); }
+            get { return Utils.FindProperty(this.element, "Font"); }
         }
 
         private void editors_ValueChanged(object sender, EventArgs e)

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 
 using Infragistics.Win;
@@ -67,11 +66,7 @@ namespace Infragistics.UltraGauge.Design
 
         private Margin EditedMargin
         {
-            get
-            {
-                PropertyInfo pi = this.element == null ? null : this.element.GetType().GetProperty("Margin");
-                return pi == null ? null : (Margin)pi.GetValue(this.element, null);
-            }
+            get { return (Margin)Utils.GetPropertyValue(this.element, "Margin"); }
         }
 
         private ComboScroll AddSide(string caption, int row)

@@ -56,7 +56,7 @@ namespace Infragistics.UltraGauge.Design
 
         private PropertyInfo BoundsProperty
         {
-            get { return this.element == null ? null : this.element.GetType().GetProperty("Bounds"); }
+            get { return Utils.FindProperty(this.element, "Bounds"); }
         }
 
         private ComboScroll AddSide(string caption, int row, int minimum)

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 
 using Infragistics.UltraGauge.Resources;
@@ -42,20 +41,14 @@ namespace Infragistics.UltraGauge.Design
         /// </summary>
         internal void SetStroke(object element, BrushType brushType)
         {
-            object owner = brushType == BrushType.ShadowStrokeBrush ? GetProperty(element, "Shadow") : element;
-            this.stroke = (StrokeElement)GetProperty(owner, "StrokeElement");
+            object owner = brushType == BrushType.ShadowStrokeBrush ? Utils.GetPropertyValue(element, "Shadow") : element;
+            this.stroke = (StrokeElement)Utils.GetPropertyValue(owner, "StrokeElement");
             this.suspendUpdates = true;
             if (this.stroke != null)
                 this.thickness.Value = this.stroke.Thickness;
             this.suspendUpdates = false;
             this.brushEditor.SetBrush(element, brushType);
             this.Enabled = this.stroke != null;
-        }
-
-        private static object GetProperty(object owner, string name)
-        {
-            PropertyInfo pi = owner == null ? null : owner.GetType().GetProperty(name);
-            return pi == null ? null : pi.GetValue(owner, null);
         }
 
         private void thickness_ValueChanged(object sender, EventArgs e)

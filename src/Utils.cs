@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -64,6 +65,17 @@ namespace Infragistics.UltraGauge.Design {
             }
             parent.Size = new Size(134, 8 + 26 * captions.Length);
             return editors;
+        }
+
+        /// <summary>The owner's public property of that name, or null with no owner or no such property.</summary>
+        internal static PropertyInfo FindProperty(object owner, string name) {
+            return owner == null ? null : owner.GetType().GetProperty(name);
+        }
+
+        /// <summary>The value of the owner's property of that name, or null where FindProperty finds none.</summary>
+        internal static object GetPropertyValue(object owner, string name) {
+            PropertyInfo pi = FindProperty(owner, name);
+            return pi == null ? null : pi.GetValue(owner, null);
         }
 
         /// <summary>The DataValue of the combo item for an enum value: its name with a lower-case first letter.</summary>
