@@ -5,8 +5,8 @@ using Infragistics.UltraGauge.Resources;
 
 namespace Infragistics.UltraGauge.Design {
     /// <summary>
-    /// Popup that edits the focus scales of the radial or multi-stop radial brush its BrushEditor is
-    /// editing. With any other brush, or none, the editors are disabled.
+    /// Popup that edits the focus scales of the radial or multi-stop radial brush that Element and
+    /// BrushType resolve to. With any other brush, or none, the editors are disabled.
     /// </summary>
     internal class FocusScalesEditor : UserControl {
         private BrushEditor _editor;
@@ -22,13 +22,13 @@ namespace Infragistics.UltraGauge.Design {
         public BrushType BrushType { get; set; }
 
         /// <summary>
-        /// Loads the focus scales.
+        /// Set after BrushType; loads the focus scales.
         /// </summary>
         public object Element {
             get { return _element; }
             set {
                 _element = value;
-                BrushElement brush = _editor.BrushElement;
+                BrushElement brush = this.Brush;
                 this.Enabled = brush is RadialGradientBrushElement || brush is MultiStopRadialGradientBrushElement;
                 _loading = true;
                 if (brush is RadialGradientBrushElement) {
@@ -38,6 +38,17 @@ namespace Infragistics.UltraGauge.Design {
                     this.ShowScales(((MultiStopRadialGradientBrushElement)brush).FocusScales);
                 }
                 _loading = false;
+            }
+        }
+
+        /// <summary>
+        /// In a BrushEditorRepeater the element's brush is the whole group; the layer being edited
+        /// is then the editor's own brush.
+        /// </summary>
+        private BrushElement Brush {
+            get {
+                BrushElement brush = BrushEditor.GetBrushElement(_element, this.BrushType);
+                return brush is BrushElementGroup ? _editor.BrushElement : brush;
             }
         }
 
@@ -51,7 +62,7 @@ namespace Infragistics.UltraGauge.Design {
                 return;
             }
             PointF scales = new PointF((float)this.editors[0].Value, (float)this.editors[1].Value);
-            BrushElement brush = _editor.BrushElement;
+            BrushElement brush = this.Brush;
             if (brush is RadialGradientBrushElement) {
                 ((RadialGradientBrushElement)brush).FocusScales = scales;
             }
