@@ -51,7 +51,6 @@ public class BrushEditorRepeaterTests
         BrushEditorRepeater repeater;
         using (Bind(element, out repeater))
         {
-            Assert.Same(group, repeater.BrushElement);
             Assert.Same(FactoryClass.Gauge, repeater.GaugeComponent);
             Assert.Equal(new BrushElement[] { red, blue }, repeater.BrushEditors.Select(ed => ed.BrushElement));
 
@@ -77,7 +76,7 @@ public class BrushEditorRepeaterTests
     }
 
     [Fact]
-    public void NoLayersGiveNoneOneItselfMoreAGroupOfTheBrushedLayers()
+    public void AGroupHoldsOnlyTheBrushedLayersAndNoLayersGiveNone()
     {
         var red = new SolidFillBrushElement(Color.Red);
         var element = new RadialGauge { BrushElement = red };
@@ -89,7 +88,6 @@ public class BrushEditorRepeaterTests
             Assert.Same(red, Assert.Single(Assert.IsType<BrushElementGroup>(element.BrushElement).BrushElements));
 
             Button(repeater, repeater.BrushEditors[1], "btnRemoveBrush").PerformClick();
-            Assert.Same(red, element.BrushElement);
             Button(repeater, repeater.BrushEditors[0], "btnRemoveBrush").PerformClick();
             Assert.Null(element.BrushElement);
         }

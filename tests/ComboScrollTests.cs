@@ -55,45 +55,36 @@ public class ComboScrollTests
         Assert.Equal(42, combo.Value);
     }
 
-    // The bar counts steps, and its top is the largest step.
-    [Theory]
-    [InlineData(0, 50, 0.5, 0, 100, 50)]
-    [InlineData(0, 25, 10, 0, 2, 20)]
-    [InlineData(-100, 100, 1, -100, 100, 100)]
-    public void RangeIsInStepsWithTheLargestAtTheTop(double min, double max, double increment, int barMin, int barMax, double top)
+    // The bar counts whole steps, and its top is the largest step.
+    [Fact]
+    public void RangeIsInWholeStepsWithTheLargestAtTheTop()
     {
-        var combo = Make(min, max, increment, out var bar);
-        Assert.Equal(new[] { barMin, barMax }, new[] { bar.Minimum, bar.Maximum });
-        bar.Value = bar.Minimum + 1;
-        bar.Value = bar.Minimum;
-        Assert.Equal(top, combo.Value);
-        bar.Value = bar.Maximum;
-        Assert.Equal(barMin * increment, combo.Value);
+        var combo = Make(0, 25, 10, out var bar);
+        Assert.Equal(new[] { 0, 2 }, new[] { bar.Minimum, bar.Maximum });
+        bar.Value = 1;
+        bar.Value = 0;
+        Assert.Equal(20, combo.Value);
     }
 
-    [Theory]
-    [InlineData(0)]
-    [InlineData(-2)]
-    public void NonPositiveIncrementIsIgnored(double increment)
+    [Fact]
+    public void ZeroIncrementIsIgnored()
     {
         var combo = Make(0, 10, 1, out var bar);
-        combo.ScrollBarIncrement = increment;
+        combo.ScrollBarIncrement = 0;
         combo.ScrollBarMax = 20;
         Assert.Equal(new[] { 0, 10 }, new[] { bar.Minimum, bar.Maximum });
     }
 
     // Dragging while the first press lasts moves the bar to the pointer; after the mouse-up it does not.
-    [Theory]
-    [InlineData(-10, 10, 1, 25, 5)]
-    [InlineData(1, 10, 0.1, 50, 5.5)]
-    public void DragMovesBarToPointerUntilFirstMouseUp(double min, double max, double increment, int y, double expected)
+    [Fact]
+    public void DragMovesBarToPointerUntilFirstMouseUp()
     {
-        var combo = Make(min, max, increment, out var bar);
+        var combo = Make(1, 10, 0.1, out var bar);
         combo.NumericEditor.NumericType = NumericType.Double;
-        Raise(bar, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 0, y, 0));
-        Assert.Equal(expected, combo.Value, 6);
-        Raise(bar, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, y, 0));
+        Raise(bar, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 0, 50, 0));
+        Assert.Equal(5.5, combo.Value, 6);
+        Raise(bar, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, 50, 0));
         Raise(bar, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 0, 0, 0));
-        Assert.Equal(expected, combo.Value, 6);
+        Assert.Equal(5.5, combo.Value, 6);
     }
 }

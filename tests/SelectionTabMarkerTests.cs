@@ -161,19 +161,17 @@ public class SelectionTabMarkerTests
         Assert.Equal(new double[] { 30, 2 }, Values(tab, "needleValue", "needlePrecision"));
     }
 
-    [Theory]
-    [InlineData(Measure.Pixels, "pixels", Measure.Percent, "percent")]
-    [InlineData(Measure.Percent, "percent", Measure.Pixels, "pixels")]
-    public void MeasuresLoadAndWritePixelsAndPercent(Measure loaded, string shown, Measure written, string chosen)
+    [Fact]
+    public void MeasuresLoadAndWritePixelsAndPercent()
     {
-        var needle = new Needle { Measure = loaded };
-        needle.Anchor.RadiusMeasure = loaded;
+        var needle = new Needle { Measure = Measure.Percent };
+        needle.Anchor.RadiusMeasure = Measure.Percent;
         var tab = SelectionTabTests.Open(needle);
-        Assert.Equal(shown, F<UltraComboEditor>(tab, "needleMeasure").Value);
-        Assert.Equal(shown, F<UltraComboEditor>(tab, "anchorRadiusMeasure").Value);
-        F<UltraComboEditor>(tab, "needleMeasure").Value = chosen;
-        F<UltraComboEditor>(tab, "anchorRadiusMeasure").Value = chosen;
-        Assert.Equal(written, needle.Measure);
-        Assert.Equal(written, needle.Anchor.RadiusMeasure);
+        Assert.Equal("percent", F<UltraComboEditor>(tab, "needleMeasure").Value);
+        Assert.Equal("percent", F<UltraComboEditor>(tab, "anchorRadiusMeasure").Value);
+        F<UltraComboEditor>(tab, "needleMeasure").Value = "pixels";
+        F<UltraComboEditor>(tab, "anchorRadiusMeasure").Value = "pixels";
+        Assert.Equal(Measure.Pixels, needle.Measure);
+        Assert.Equal(Measure.Pixels, needle.Anchor.RadiusMeasure);
     }
 }

@@ -1,6 +1,8 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Infragistics.UltraGauge.Design;
 using Infragistics.UltraGauge.Resources;
 using Infragistics.Win.UltraWinEditors;
@@ -30,26 +32,40 @@ public class SelectionTabTests
         Field<ComboScroll>(tab, comboScroll).Value = value;
     }
 
+    // Shows the gauge control, so that its Invalidate raises Invalidated.
+    static Form ShowGauge(InvalidateEventHandler invalidated)
+    {
+        FactoryClass.Gauge.Invalidated += invalidated;
+        var form = new Form { Controls = { FactoryClass.Gauge } };
+        form.Show();
+        return form;
+    }
+
     [Fact]
-    public void DialTabWritesItsEditorsToTheDial()
+    public void DialTabWritesItsEditorsToTheDialAndRepaints()
     {
         var dial = new RadialGauge().Dial;
         var tab = Open(dial);
-        Field<UltraComboEditor>(tab, "dialShapeCombo").Value = "rectangular";
-        Set(tab, "dialExpansion", 5);
-        Set(tab, "dialCornerSplineTension", 0.5);
-        Set(tab, "dialCornerExtent", 20);
-        Set(tab, "dialInnerExtent", -10);
-        Set(tab, "dialStartAngle", 135);
-        Set(tab, "dialEndAngle", 405);
+        int repaints = 0;
+        using (ShowGauge(delegate { repaints++; }))
+        {
+            Field<UltraComboEditor>(tab, "dialShapeCombo").Value = "rectangular";
+            Set(tab, "dialExpansion", 5);
+            Set(tab, "dialCornerSplineTension", 0.5);
+            Set(tab, "dialCornerExtent", 20);
+            Set(tab, "dialInnerExtent", -10);
+            Set(tab, "dialStartAngle", 135);
+            Set(tab, "dialEndAngle", 405);
+        }
         Assert.Equal(DialShape.Rectangular, dial.Shape);
         Assert.Equal(new double[] { 5, 0.5, 20, -10, 135, 405 },
             new[] { dial.Expansion, dial.CornerSplineTension, dial.CornerExtent, dial.InnerExtent, dial.StartAngle, dial.EndAngle });
+        Assert.Equal(7, repaints);
         Assert.Same(dial, Field<RectangleEditor>(tab, "dialBoundsEditor").Element);
     }
 
     [Fact]
-    public void GaugeTabWritesOrientationCornerExtentAndSquare()
+    public void GaugeTabWritesOrientationCornerExtentSquareMarginAndBounds()
     {
         var linear = new LinearGauge();
         var tab = Open(linear);
@@ -58,13 +74,26 @@ public class SelectionTabTests
         Assert.Equal(GaugeOrientation.Vertical, linear.Orientation);
         Assert.Equal(12, linear.CornerExtent);
 
-        var radial = new RadialGauge();
+        var radial = new RadialGauge { Bounds = new Rectangle(1, 2, 3, 4) };
+        radial.Margin.Left = 5;
+        radial.Margin.Measure = Measure.Pixels;
         tab.SetElement(radial);
-        Field<UltraCheckEditor>(tab, "gaugeSquareCheckBox").Checked = true;
+        Assert.Equal(Measure.Pixels, radial.Margin.Measure);
+
+        int repaints = 0;
+        using (ShowGauge(delegate { repaints++; }))
+        {
+            Field<UltraCheckEditor>(tab, "gaugeSquareCheckBox").Checked = true;
+            var margin = Field<MarginEditor>(tab, "gaugeMarginEditor");
+            margin.Controls.OfType<ComboScroll>().ElementAt(2).Value = 9;
+            margin.Controls.OfType<UltraComboEditor>().Single().Value = "percent";
+            Field<RectangleEditor>(tab, "gaugeBoundsEditor").Controls.OfType<ComboScroll>().ElementAt(2).Value = 30;
+        }
         Assert.True(radial.Square);
-        Assert.Same(radial, Field<MarginEditor>(tab, "gaugeMarginEditor").Element);
-        Assert.Same(radial, Field<RectangleEditor>(tab, "gaugeBoundsEditor").Element);
-        Assert.Equal(GaugeOrientation.Vertical, linear.Orientation);
+        Assert.Equal(new[] { 5d, 0, 9, 0 }, new[] { radial.Margin.Left, radial.Margin.Top, radial.Margin.Right, radial.Margin.Bottom });
+        Assert.Equal(Measure.Percent, radial.Margin.Measure);
+        Assert.Equal(new Rectangle(1, 2, 30, 4), radial.Bounds);
+        Assert.Equal(4, repaints);
     }
 
     [Fact]
