@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.UltraGauge.Design;
@@ -86,6 +87,27 @@ public class BrushEditorTests
             Call(editor, "brushSelector_AfterCloseUp", selector, EventArgs.Empty);
             selector.Value = "imageFillBrush";
             Assert.Null(sample.BrushElement);
+        }
+    }
+
+    [Fact]
+    public void TheRelativeBoundsAndFocusScalesPopupsEditTheBrush()
+    {
+        BrushEditor editor;
+        using (Host(out editor))
+        {
+            Sample sample = new Sample { BrushElement = new RadialGradientBrushElement() };
+            editor.SetBrush(sample);
+            Call(editor, "brushSelectorPopup_Click", Field<UltraDropDownButton>(editor, "brushSelectorPopup"), EventArgs.Empty);
+            Call(editor, "focusScales_ButtonClick", null, EventArgs.Empty);
+            NumericUpDown[] scales = Field<UltraPopupControlContainer>(editor, "ultraPopupControlContainer2").PopupControl.Controls.OfType<NumericUpDown>().ToArray();
+            scales[0].Value = 0.5m;
+            scales[1].Value = 0.25m;
+            Assert.Equal(new PointF(0.5f, 0.25f), Assert.IsType<RadialGradientBrushElement>(sample.BrushElement).FocusScales);
+
+            Call(editor, "relativeBoundsPopupButton_Click", null, EventArgs.Empty);
+            Field<RelativeBounds>(editor, "relativeBounds1").Controls.OfType<NumericUpDown>().ElementAt(2).Value = 50;
+            Assert.Equal(50, sample.BrushElement.RelativeBounds.Width);
         }
     }
 
