@@ -12,6 +12,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGauge;
 using Xunit;
+using static Private;
 
 public class BrushEditorTests
 {
@@ -29,11 +30,6 @@ public class BrushEditorTests
         {
             get { return new[] { BrushElement, FontBrushElement, UnlitBrushElement, Shadow.BrushElement, Shadow.StrokeElement.BrushElement, StrokeElement.BrushElement, Label.BrushElement }; }
         }
-    }
-
-    static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
     }
 
     static void Call(BrushEditor editor, string handler, object sender, EventArgs e)

@@ -7,13 +7,10 @@ using Infragistics.UltraGauge.Resources;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Xunit;
+using static Private;
 
 public class SelectionTabAppearanceTests
 {
-    static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-    }
 
     // The panel opened on the element and shown on the tab, as its host does, so that the tab's editors load.
     static SelectionTab Open(Form form, object element, string key)

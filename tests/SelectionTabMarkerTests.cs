@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using Xunit;
+using static Private;
 
 public class SelectionTabMarkerTests
 {
@@ -26,7 +27,7 @@ public class SelectionTabMarkerTests
 
     static T F<T>(SelectionTab tab, string name)
     {
-        return SelectionTabTests.Field<T>(tab, name);
+        return Field<T>(tab, name);
     }
 
     static void Set(SelectionTab tab, string comboScroll, double value)

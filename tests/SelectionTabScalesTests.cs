@@ -6,6 +6,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
 using Xunit;
 using static SelectionTabTests;
+using static Private;
 
 public class SelectionTabScalesTests
 {

@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGauge;
 using Infragistics.Win.UltraWinTabControl;
 using Xunit;
+using static Private;
 
 public class SelectionTabTests
 {
@@ -19,12 +20,6 @@ public class SelectionTabTests
         var tab = new SelectionTab();
         tab.SetElement(element);
         return tab;
-    }
-
-    // One of the panel's designer fields (its editors and tab controls are private).
-    internal static T Field<T>(SelectionTab tab, string name)
-    {
-        return (T)typeof(SelectionTab).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tab);
     }
 
     static void Set(SelectionTab tab, string comboScroll, double value)

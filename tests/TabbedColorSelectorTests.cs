@@ -9,13 +9,10 @@ using Infragistics.Win.UltraImageEditor;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Xunit;
+using static Private;
 
 public class TabbedColorSelectorTests
 {
-    static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-    }
 
     // Raises a control's event the way input does, through its protected On... method.
     static void Raise(Control control, string onMethod, EventArgs e)
