@@ -200,8 +200,10 @@ namespace Infragistics.UltraGauge.Design
             // outside the bar range leaves the bar where it was.
             int calc = System.Convert.ToInt32( System.Convert.ToDouble( this.ultraNumericEditor1.Value ) / this.ScrollBarIncrement );
 
+            this.SuspendScrolling = true;
             if ( calc >= this.scrollBar.Minimum && calc <= this.scrollBar.Maximum )
                 this.scrollBar.Value = this.scrollBar.Maximum + this.scrollBar.Minimum - calc;
+            this.SuspendScrolling = false;
 
 			System.Drawing.Point p = new System.Drawing.Point(MousePosition.X, MousePosition.Y);
 			

@@ -44,6 +44,27 @@ public class ComboScrollTests
         }
     }
 
+    // The bar shows the nearest step, but the number between steps stays until the bar is moved.
+    [Fact]
+    public void OpeningTheSliderLeavesTheNumberAsItWas()
+    {
+        using (var form = new Form())
+        {
+            var combo = Make(0, 100, 1, out var bar);
+            combo.NumericEditor.NumericType = NumericType.Double;
+            form.Controls.Add(combo);
+            form.Show();
+            combo.Value = 13.6;
+            int raised = 0;
+            combo.ValueChanged += delegate { raised++; };
+            combo.Controls.OfType<UltraButton>().Single().PerformClick();
+            Assert.Equal(86, bar.Value);
+            Assert.Equal(13.6, combo.Value, 6);
+            Assert.Equal(0, raised);
+            bar.FindForm().Close();
+        }
+    }
+
     [Fact]
     public void TypingANumberRaisesValueChanged()
     {
