@@ -35,7 +35,7 @@ namespace Infragistics.UltraGauge.Design
 			this.LoadTickmarks();
 		}
 
-		// Sets the scale's axis-type combo from its axis, shows the matching page (the first is numeric,
+		// Sets the scale's axis-type combo from its axis, shows only the matching page (the first is numeric,
 		// the second time; none hides both) and loads the page's editors.
 		private void LoadAxis(Scale scale)
 		{
@@ -46,6 +46,8 @@ namespace Infragistics.UltraGauge.Design
 			TimeAxis time = scale.Axis as TimeAxis;
 			combo.Value = numeric != null ? "numeric" : time != null ? "time" : "none";
 			pages.Visible = scale.Axis != null;
+			for (int i = 0; i < pages.Tabs.Count; i++)
+				pages.Tabs[i].Visible = i == (time != null ? 1 : 0);
 			if (scale.Axis != null)
 				pages.SelectedTab = pages.Tabs[time != null ? 1 : 0];
 			if (numeric != null && linear)

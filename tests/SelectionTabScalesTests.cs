@@ -80,6 +80,7 @@ public class SelectionTabScalesTests
         combo.Value = "time";
         var time = Assert.IsType<TimeAxis>(scale.Axis);
         Assert.True(pages.Tabs[1].Selected);
+        Assert.False(pages.Tabs[0].Visible);
         Field<UltraDateTimeEditor>(tab, prefix + "TimeStart").Value = new DateTime(2021, 1, 1);
         Assert.Equal(new DateTime(2021, 1, 1), time.Start);
         Assert.Equal(DateTime.Today.AddDays(1), time.End);
@@ -92,6 +93,7 @@ public class SelectionTabScalesTests
         Assert.IsType<NumericAxis>(scale.Axis);
         Assert.True(pages.Visible);
         Assert.True(pages.Tabs[0].Selected);
+        Assert.False(pages.Tabs[1].Visible);
     }
 
     [Fact]
