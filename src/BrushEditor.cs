@@ -438,6 +438,9 @@ namespace Infragistics.UltraGauge.Design {
                         // to any multi-stop control writes the truncated value back.
                         this.multiStopLinearGradientAngle.Value = (int)multiStopLinearGradientBrushElement.Angle;
                     }
+                    else {
+                        this.multiStopLinearGradient.SetCollection(new ColorStopCollection());
+                    }
                     this.ultraPopupControlContainer1.PopupControl = this.multiStopLinearGradientBrushGroupBox;
                     break;
                 #endregion // multiStopLinearGradientBrush
@@ -448,6 +451,9 @@ namespace Infragistics.UltraGauge.Design {
                     MultiStopRadialGradientBrushElement multiStopRadialGradientBrushElement = this.BrushElement as MultiStopRadialGradientBrushElement;
                     if (multiStopRadialGradientBrushElement != null) {
                         this.multiStopRadialGradient.SetCollection(multiStopRadialGradientBrushElement.ColorStops);
+                    }
+                    else {
+                        this.multiStopRadialGradient.SetCollection(new ColorStopCollection());
                     }
                     this.ultraPopupControlContainer1.PopupControl = this.multiStopRadialGradientBrushGroupBox;
                     break;

@@ -158,6 +158,35 @@ public class BrushEditorTests
         }
     }
 
+    // The editor is reused across elements, as SelectionTab does.
+    [Theory]
+    [InlineData("multiStopLinearGradient")]
+    [InlineData("multiStopRadialGradient")]
+    public void ANewMultiStopBrushHasStopsOfItsOwn(string gradientControl)
+    {
+        BrushEditor editor;
+        using (Host(out editor))
+        {
+            Func<BrushElement, ColorStopCollection> stops = b => b is MultiStopLinearGradientBrushElement linear ? linear.ColorStops : ((MultiStopRadialGradientBrushElement)b).ColorStops;
+            BrushElement first = gradientControl.Contains("Linear") ? (BrushElement)new MultiStopLinearGradientBrushElement() : new MultiStopRadialGradientBrushElement();
+            stops(first).Add(new ColorStop(Color.Red, 0));
+            stops(first).Add(new ColorStop(Color.Blue, 1));
+            editor.SetBrush(new Sample { BrushElement = first });
+            Call(editor, "brushSelectorPopup_Click", null, EventArgs.Empty);
+
+            Sample other = new Sample();
+            editor.SetBrush(other);
+            Selector(editor).Value = gradientControl + "Brush";
+            Call(editor, "brushSelectorPopup_Click", null, EventArgs.Empty);
+            GradientControl gradient = Field<GradientControl>(editor, gradientControl);
+            Field<Button>(gradient, "addButton").PerformClick();
+            Field<NumericUpDown>(gradient, "positionEditor").Value = 40;
+
+            Assert.Equal(0.4f, Assert.Single(stops(other.BrushElement)).Position);
+            Assert.Equal(new[] { 0f, 1f }, stops(first).Select(stop => stop.Position));
+        }
+    }
+
     [Theory]
     [InlineData(typeof(SimpleGradientBrushElement), "simpleGradientBrush")]
     [InlineData(typeof(RadialGradientBrushElement), "radialGradientBrush")]
