@@ -104,7 +104,7 @@ namespace Infragistics.UltraGauge.Design
         /// </summary>
         void ClearControls(Control.ControlCollection controls)
         {
-            foreach (Control c in controls)
+            foreach (Control c in new System.Collections.ArrayList(controls))
             {
                 if (this.BrushEditors.IndexOf(c as BrushEditor) == -1)
                 {

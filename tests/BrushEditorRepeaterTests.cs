@@ -64,6 +64,24 @@ public class BrushEditorRepeaterTests
         }
     }
 
+    [Fact]
+    public void ClearedLayerEditorsAndPanelsAreDisposed()
+    {
+        var element = new RadialGauge { BrushElement = new BrushElementGroup { BrushElements = { new SolidFillBrushElement(Color.Red), new SolidFillBrushElement(Color.Blue), new SolidFillBrushElement(Color.Green) } } };
+        BrushEditorRepeater repeater;
+        using (Bind(element, out repeater))
+        {
+            var removed = repeater.BrushEditors[1];
+            Button(repeater, removed, "btnRemoveBrush").PerformClick();
+            Assert.True(removed.IsDisposed);
+
+            var panels = repeater.BrushEditors.Select(ed => ed.Parent).ToArray();
+            var editors = repeater.BrushEditors.ToArray();
+            repeater.SetBrush(new RadialGauge());
+            Assert.All(panels.Concat(editors), c => Assert.True(c.IsDisposed));
+        }
+    }
+
     [Theory]
     [InlineData(false)]
     [InlineData(true)]
