@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.UltraGauge.Design;
 using Infragistics.UltraGauge.Design.Editor;
+using Infragistics.Win.Misc;
 using Infragistics.Win.UltraImageEditor;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
@@ -84,6 +85,20 @@ public class TabbedColorSelectorTests
             Raise(Field<Control>(selector, button), "OnClick", EventArgs.Empty);
             Assert.Equal(expected, selector.Color);
             Assert.Equal(1, commits);
+        }
+    }
+
+    // The panel is navy: the buttons, the opacity box's slider button among them, paint their own face.
+    [Fact]
+    public void TheButtonsOnTheButtonPanelCanBeSeen()
+    {
+        TabbedColorSelector selector = new TabbedColorSelector();
+        using (Host(selector))
+        {
+            Panel panel = Field<Panel>(selector, "pnlButtons");
+            var buttons = panel.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Prepend(c)).OfType<UltraButton>().ToArray();
+            Assert.Equal(4, buttons.Length);
+            Assert.All(buttons, b => Assert.NotEqual(panel.BackColor, b.BackColor));
         }
     }
 

@@ -1,4 +1,5 @@
-// Stand-in for the outside control library's Infragistics.Win.Misc.UltraButton: a Button whose look comes from an Appearance.
+// Stand-in for the outside control library's Infragistics.Win.Misc.UltraButton: a Button whose look comes from an Appearance;
+// it paints its own face, not its parent's colour, unless the Appearance sets one.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -11,6 +12,7 @@ namespace Infragistics.Win.Misc
 
         public UltraButton()
         {
+            this.BackColor = SystemColors.Control;
             this.appearance = new AppearanceSlot(this);
         }
 
