@@ -24,9 +24,14 @@ namespace Infragistics.UltraGauge.Design
 		/// <summary>Shows only the tab with the key, so that the page for the element is the one that shows.</summary>
 		private static void ShowPage(UltraTabControl tabControl, string key)
 		{
+			ShowPage(tabControl, tabControl.Tabs[key]);
+		}
+
+		private static void ShowPage(UltraTabControl tabControl, UltraTab page)
+		{
 			foreach (UltraTab tab in tabControl.Tabs)
-				tab.Visible = tab.Key == key;
-			tabControl.SelectedTab = tabControl.Tabs[key];
+				tab.Visible = tab == page;
+			tabControl.SelectedTab = page;
 		}
 
 		#region rangeLayout

@@ -46,10 +46,7 @@ namespace Infragistics.UltraGauge.Design
 			TimeAxis time = scale.Axis as TimeAxis;
 			combo.Value = numeric != null ? "numeric" : time != null ? "time" : "none";
 			pages.Visible = scale.Axis != null;
-			for (int i = 0; i < pages.Tabs.Count; i++)
-				pages.Tabs[i].Visible = i == (time != null ? 1 : 0);
-			if (scale.Axis != null)
-				pages.SelectedTab = pages.Tabs[time != null ? 1 : 0];
+			ShowPage(pages, pages.Tabs[time != null ? 1 : 0]);
 			if (numeric != null && linear)
 			{
 				this.linearNumericStart.Value = numeric.Start;
