@@ -403,7 +403,7 @@ namespace Infragistics.UltraGauge.Design
 
         UltraScrollBar scrollBar;
 
-        private double _scrollBarMax;
+        private double _scrollBarMax = 100.0;
 
         private double _scrollBarMin = 0.0;
 

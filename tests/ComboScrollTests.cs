@@ -85,6 +85,9 @@ public class ComboScrollTests
         bar.Value = 1;
         bar.Value = 0;
         Assert.Equal(20, combo.Value);
+
+        combo = new ComboScroll { ScrollBarMin = 10 };
+        Assert.Equal(100, combo.ScrollBarMax);
     }
 
     [Fact]
