@@ -492,9 +492,9 @@ namespace Infragistics.UltraGauge.Design {
                 #endregion // textureBrush
 
                 #region ImageFillBrush
-                // Image fill has no popup editor. PopupControl keeps its last value, so the test
-                // below can still show the previous brush type's group.
+                // Image fill has no popup editor, so no group is shown.
                 case "imageFillBrush":
+                    this.ultraPopupControlContainer1.PopupControl = null;
                     break;
                 #endregion // ImageFillBrush
 
@@ -503,7 +503,7 @@ namespace Infragistics.UltraGauge.Design {
                     break;
             }
             this.SuspendUpdates = false;
-            // Only "noBrush" and the default case leave this null. Every other type shows a popup.
+            // "imageFillBrush" and the default case set this to null, so they show no popup.
             if (this.ultraPopupControlContainer1.PopupControl != null) {
                 this.ultraPopupControlContainer1.Show();
             }
@@ -522,8 +522,12 @@ namespace Infragistics.UltraGauge.Design {
             FocusScalesEditor fse = new FocusScalesEditor(this);
             fse.BrushType = this.BrushType;
             fse.Element = this.Element;
+            Control replaced = this.ultraPopupControlContainer2.PopupControl;
             this.ultraPopupControlContainer2.PopupControl = fse;
             this.ultraPopupControlContainer2.Show(this.ultraPopupControlContainer1.PopupControl);
+            if (replaced != null) {
+                replaced.Dispose();
+            }
         }
 
         #endregion // focusScales_ButtonClick
@@ -777,10 +781,11 @@ namespace Infragistics.UltraGauge.Design {
         /// </summary>
         private void UpdateColorEditors() {
             if (this.BrushElement == null) {
-                // The null branch returns before SuspendUpdates is set. Setting the value here can
-                // therefore raise SelectionChanged, whose "noBrush" case assigns null and writes
-                // it back through UpdateElement.
+                // SuspendUpdates keeps SelectionChanged from writing null back over the element's
+                // brush, such as a group whose Tag index is past its end.
+                this.SuspendUpdates = true;
                 this.brushSelector.Value = "noBrush";
+                this.SuspendUpdates = false;
                 this.brushSelectorPopup.Visible = false;
                 this.relativeBoundsPopupButton.Visible = false;
                 return;

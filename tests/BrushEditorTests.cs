@@ -151,10 +151,12 @@ public class BrushEditorTests
             Assert.Equal("hatchBrush", Selector(editor).Value);
             Assert.Same(group.BrushElements[1], editor.BrushElement);
 
+            Sample sample = new Sample { BrushElement = group };
             editor.Tag = 2;
-            editor.SetBrush(new Sample { BrushElement = group });
+            editor.SetBrush(sample);
             Assert.Equal("noBrush", Selector(editor).Value);
             Assert.Null(editor.BrushElement);
+            Assert.Same(group, sample.BrushElement);
         }
     }
 
