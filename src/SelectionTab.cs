@@ -15,8 +15,8 @@ namespace Infragistics.UltraGauge.Design
     {
         #region InitializeComponent
         /// <summary>
-        /// Builds the panel's controls, then finishes setup by calling InitializeComponentPart2
-        /// through InitializeComponentPart7 in order.
+        /// Builds the panel's controls, then finishes setup by calling the page initializers in turn
+        /// and then EndInitializeComponent.
         /// </summary>
         private void InitializeComponent()
         {
@@ -759,12 +759,12 @@ namespace Infragistics.UltraGauge.Design
             resources.ApplyResources(appearance2, "appearance2");
             this.ultraLabel25.Appearance = appearance2;
             resources.ApplyResources(this.ultraLabel25, "ultraLabel25");
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
+            this.InitializeInnerTabPages();
+            this.InitializeGaugeAndDialPages();
+            this.InitializeScaleLabelAndRangePages();
+            this.InitializeTickmarkAndMarkerPages();
+            this.InitializeAnnotationAndAppearancePages();
+            this.EndInitializeComponent();
 
 
         }

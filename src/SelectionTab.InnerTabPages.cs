@@ -19,7 +19,7 @@ namespace Infragistics.UltraGauge.Design
         /// Sizes, places and text come from resources; each editor group shares one ValueChanged
         /// handler.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeInnerTabPages()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SelectionTab));
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();

@@ -2,7 +2,7 @@ namespace Infragistics.UltraGauge.Design
 {
     partial class SelectionTab
     {
-        private void InitializeComponentPart6()
+        private void InitializeAnnotationAndAppearancePages()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SelectionTab));
             Infragistics.Win.Appearance appearance83 = new Infragistics.Win.Appearance();

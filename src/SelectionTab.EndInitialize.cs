@@ -19,7 +19,7 @@ namespace Infragistics.UltraGauge.Design
 
 	public partial class SelectionTab : System.Windows.Forms.UserControl
 	{
-		private void InitializeComponentPart7()
+		private void EndInitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof (SelectionTab));
 			this.ultraNumericEditor5.NumericEditor.Location = ((System.Drawing.Point) (resources.GetObject("resource.Location70")));

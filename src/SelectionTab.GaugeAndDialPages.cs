@@ -23,7 +23,7 @@ namespace Infragistics.UltraGauge.Design
 		/// Typed values can exceed the scroll-bar range: corner extent accepts -999 to 999 but
 		/// scrolls only 0 to 100.
 		/// </summary>
-		private void InitializeComponentPart3()
+		private void InitializeGaugeAndDialPages()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SelectionTab));
 			Infragistics.Win.ValueListItem valueListItem3 = new Infragistics.Win.ValueListItem();

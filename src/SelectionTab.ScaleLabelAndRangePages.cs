@@ -8,7 +8,7 @@ namespace Infragistics.UltraGauge.Design
 		/// Layout values come from resources; editors report changes through shared ValueChanged
 		/// handlers.
 		/// </summary>
-		private void InitializeComponentPart4()
+		private void InitializeScaleLabelAndRangePages()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SelectionTab));
 			Infragistics.Win.Appearance appearance44 = new Infragistics.Win.Appearance();

@@ -20,7 +20,7 @@ namespace Infragistics.UltraGauge.Design
 		/// Each ValueChanged handler is attached after its Value is set, so initial values raise no
 		/// change events.
 		/// </summary>
-		private void InitializeComponentPart5()
+		private void InitializeTickmarkAndMarkerPages()
 		{
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SelectionTab));
             Infragistics.Win.Appearance appearance63 = new Infragistics.Win.Appearance();
