@@ -604,8 +604,7 @@ namespace Infragistics.UltraGauge.Design.Editor
         {
             foreach (UltraListView listView in this.ListViews)
             {
-                // The commit fires on mouse release even though the handler is named MouseDown.
-                listView.MouseUp += new MouseEventHandler(listView_MouseDown);
+                listView.MouseUp += new MouseEventHandler(listView_MouseUp);
                 listView.KeyPress += new KeyPressEventHandler(listView_KeyPress);
                 listView.KeyDown += new KeyEventHandler(listView_KeyDown);
 
@@ -619,7 +618,7 @@ namespace Infragistics.UltraGauge.Design.Editor
             {
                 // Removal works with fresh delegates because delegate equality compares target and
                 // method.
-                listView.MouseUp -= new MouseEventHandler(listView_MouseDown);
+                listView.MouseUp -= new MouseEventHandler(listView_MouseUp);
                 listView.KeyPress -= new KeyPressEventHandler(listView_KeyPress);
                 listView.KeyDown -= new KeyEventHandler(listView_KeyDown);
 
@@ -723,15 +722,13 @@ namespace Infragistics.UltraGauge.Design.Editor
 
         private bool SelectColorOnTab(Infragistics.Win.UltraImageEditor.ColorSelector colorSelector, Color selectedColor)
         {
-            Infragistics.Win.UltraImageEditor.ColorSelector palette = this.colorSelector1;
-
-            if (palette.ContainsColor(selectedColor))
+            if (colorSelector.ContainsColor(selectedColor))
             {
-                palette.SelectedForeColor = selectedColor;
+                colorSelector.SelectedForeColor = selectedColor;
                 return true;
             }
             else
-                palette.SelectedForeColor = Color.Empty;
+                colorSelector.SelectedForeColor = Color.Empty;
 
             return false;
 
@@ -812,8 +809,7 @@ namespace Infragistics.UltraGauge.Design.Editor
             {
                 if (null == TabbedColorSelector.placeHolderImage)
                 {
-                    Size size = TabbedColorSelector.ColorBoxSize;
-                    TabbedColorSelector.placeHolderImage = new Bitmap(size.Width, TabbedColorSelector.ColorBoxSize.Height);
+                    TabbedColorSelector.placeHolderImage = new Bitmap(TabbedColorSelector.ColorBoxSize.Width, TabbedColorSelector.ColorBoxSize.Height);
                 }
                 return TabbedColorSelector.placeHolderImage;
             }
@@ -858,10 +854,10 @@ namespace Infragistics.UltraGauge.Design.Editor
             get
             {
                 int steps = 18;
-                int stepaccross = 37;
-                float strtLum = 0.1f;
+                int stepsAcross = 37;
+                float startLum = 0.1f;
                 float endLum = 0.9f;
-                float strtSat = 1;
+                float startSat = 1;
                 float endSat = 1;
 
                 Color color;
@@ -869,31 +865,31 @@ namespace Infragistics.UltraGauge.Design.Editor
                 CustomColorCollection ccColors = new CustomColorCollection();
 
                 // f = 255 / 17 = 15, so the grays run 255, 240, ... 15, 0, from white to black.
-                float f = (float)255 / ((float)steps - 1);
+                float f = (float)255 / (steps - 1);
                 int num;
                 for (int i = steps - 1; i >= 0; i--)
                 {
-                    num = (int)System.Math.Round((double)(f * (float)i), 0);
+                    num = (int)System.Math.Round(f * i, 0);
                     color = Color.FromArgb(num, num, num);
                     ccColors.Add(color);//Add symetrically 
                 }
 
                 // hueInc = 360 / 36 = 10, so the hues are 0, 10, ... 350. The loop starts at j =
                 // 1, so 360 is never produced as a repeat of 0.
-                float hueInc = 360 / ((float)stepaccross - 1);
-                float stepLum = endLum - strtLum;
-                float stepSat = endSat - strtSat;
+                float hueInc = 360 / ((float)stepsAcross - 1);
+                float stepLum = endLum - startLum;
+                float stepSat = endSat - startSat;
 
-                for (int j = 1; j < stepaccross; j++)
+                for (int j = 1; j < stepsAcross; j++)
                 {
-                    float hu = (float)(j - 1) * hueInc;
+                    float hu = (j - 1) * hueInc;
                     for (int i = steps - 1; i >= 0; i--)
                     {
                         // The luminance runs from 0.1 + 0.8 / 18 * 17 ≈ 0.856 down to 0.1 at i =
-                        // 0, so endLum is never reached. The saturation stays 1 because strtSat
+                        // 0, so endLum is never reached. The saturation stays 1 because startSat
                         // equals endSat.
-                        float lu = strtLum + stepLum / (float)steps * (float)i;
-                        float sa = strtSat + stepSat / (float)steps * (float)i;
+                        float lu = startLum + stepLum / steps * i;
+                        float sa = startSat + stepSat / steps * i;
                         color = Infragistics.Shared.XPItemColor.ColorFromHLS(hu, lu, sa);
                         ccColors.Add(color);
                     }
@@ -1014,7 +1010,7 @@ namespace Infragistics.UltraGauge.Design.Editor
             }
         }
 
-        private void listView_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void listView_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             UltraListView listView = sender as UltraListView;
             // MouseEventArgs carries client coordinates, which is what ElementFromPoint is given.
@@ -1059,15 +1055,15 @@ namespace Infragistics.UltraGauge.Design.Editor
             //
             if (listView.Items.Count > 0 && listView.SelectedItems.Count == 0)
             {
-                UltraListViewItem removeSelectionItem = null;
+                UltraListViewItem itemToSelect = null;
                 if (e.KeyCode == Keys.Down)
-                    removeSelectionItem = listView.Items[0];
+                    itemToSelect = listView.Items[0];
                 else if (e.KeyCode == Keys.Up)
-                    removeSelectionItem = listView.Items[listView.Items.Count - 1];
+                    itemToSelect = listView.Items[listView.Items.Count - 1];
 
-                if (removeSelectionItem != null)
+                if (itemToSelect != null)
                 {
-                    listView.ActiveItem = removeSelectionItem;
+                    listView.ActiveItem = itemToSelect;
                     listView.PerformAction(UltraListViewAction.AddFirstItemToSelection, false, false);
                 }
             }
