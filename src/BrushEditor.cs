@@ -347,12 +347,12 @@ namespace Infragistics.UltraGauge.Design {
                 #region ImageFillBrush
 
                 case "imageFillBrush":
-                    ImageBrushElement ImageBrushElement = this.BrushElement as ImageBrushElement;
-                    if (ImageBrushElement == null)
+                    ImageBrushElement imageBrushElement = this.BrushElement as ImageBrushElement;
+                    if (imageBrushElement == null)
                     {
-                        ImageBrushElement = new ImageBrushElement();
+                        imageBrushElement = new ImageBrushElement();
                     }
-                    this.BrushElement = ImageBrushElement;
+                    this.BrushElement = imageBrushElement;
                     break;
                 #endregion // ImageFillBrush
 
@@ -734,7 +734,7 @@ namespace Infragistics.UltraGauge.Design {
         /// </summary>
         private void UpdateBrushElement() {
             BrushElement be = GetBrushElement(this.Element, this.BrushType);
-            // Since we now have a class that has A BrtushElementGroup, we 
+            // Since we now have a class that has a BrushElementGroup, we 
             // need to update the brush element from that
             if (be is BrushElementGroup && this.Tag is int)
             {

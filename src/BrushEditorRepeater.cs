@@ -146,7 +146,7 @@ namespace Infragistics.UltraGauge.Design
         void AddEditor(BrushElement brushEl)
         {
             BrushEditor brushEd = new BrushEditor();
-            brushEd.ElementUpdate += new EventHandler(this.newBrushEd_UpdateElement);
+            brushEd.ElementUpdate += new EventHandler(this.brushEd_ElementUpdate);
             brushEd.Dock = DockStyle.Fill;
 
             this.BrushEditors.Add(brushEd);
@@ -225,7 +225,7 @@ namespace Infragistics.UltraGauge.Design
             }
         }
 
-        void newBrushEd_UpdateElement(object sender, EventArgs e)
+        void brushEd_ElementUpdate(object sender, EventArgs e)
         {
             this.UpdateElement();
         }

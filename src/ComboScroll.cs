@@ -89,7 +89,7 @@ namespace Infragistics.UltraGauge.Design
             this.ultraButton1.TabStop = false;
             this.ultraButton1.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.ultraButton1.MouseLeave += new System.EventHandler(this.ComboScroll_MouseLeave);
-            this.ultraButton1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ComboScrol_MouseMove);
+            this.ultraButton1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ComboScroll_MouseMove);
             this.ultraButton1.Click += new System.EventHandler(this.ultraButton1_Click);
             this.ultraButton1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ultraButton1_MouseDown);
             this.ultraButton1.MouseHover += new System.EventHandler(this.ComboScroll_MouseHover);
@@ -105,7 +105,7 @@ namespace Infragistics.UltraGauge.Design
             this.ultraNumericEditor1.StyleSetName = "comboScrollEditor";
             this.ultraNumericEditor1.ValueChanged += new System.EventHandler(this.ultraNumericEditor1_ValueChanged);
             this.ultraNumericEditor1.MouseEnter += new System.EventHandler(this.ComboScroll_MouseEnter);
-            this.ultraNumericEditor1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ComboScrol_MouseMove);
+            this.ultraNumericEditor1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ComboScroll_MouseMove);
             this.ultraNumericEditor1.MouseLeave += new System.EventHandler(this.ComboScroll_MouseLeave);
             this.ultraNumericEditor1.MouseHover += new System.EventHandler(this.ComboScroll_MouseHover);
             // 
@@ -205,16 +205,16 @@ namespace Infragistics.UltraGauge.Design
                 this.scrollBar.Value = this.scrollBar.Maximum + this.scrollBar.Minimum - calc;
             this.SuspendScrolling = false;
 
-			System.Drawing.Point p = new System.Drawing.Point(MousePosition.X, MousePosition.Y);
+			System.Drawing.Point p = MousePosition;
 			
 			Infragistics.Win.Misc.UltraButton sender1 = sender as Infragistics.Win.Misc.UltraButton;
 
 			if (sender != null)
 			{
 				// Places the popup at the button's top-right corner in screen coordinates.
-				int y = PointToScreen(sender1.Location).X + sender1.Width;
-				int x = PointToScreen(sender1.Location).Y;				
-				p = new System.Drawing.Point(y, x);			
+				int x = PointToScreen(sender1.Location).X + sender1.Width;
+				int y = PointToScreen(sender1.Location).Y;				
+				p = new System.Drawing.Point(x, y);			
 			}
 			// Dragging is tracked only while firstTime is set, which lasts from opening the popup
 			// until the first mouse-up on the bar.
@@ -235,7 +235,7 @@ namespace Infragistics.UltraGauge.Design
 			{
 				// Maps the pointer's pixel height onto a bar position across the 100-pixel-high
 				// bar. With range -10..10, e.Y 25 gives 25 * 0.2 - 10 = -5, which shows as step 5.
-				double x = e.Y * ((double)(this.scrollBar.Maximum - this.scrollBar.Minimum) / (double)this.scrollBar.Height);
+				double x = e.Y * ((double)(this.scrollBar.Maximum - this.scrollBar.Minimum) / this.scrollBar.Height);
 
 				if(this.scrollBar.Minimum != 0)
 				{
@@ -424,7 +424,7 @@ namespace Infragistics.UltraGauge.Design
             OnMouseEnter( e );
         }
 
-        private void ComboScrol_MouseMove( object sender, MouseEventArgs e )
+        private void ComboScroll_MouseMove( object sender, MouseEventArgs e )
         {
             OnMouseMove( e );
         }
